@@ -1,0 +1,212 @@
+using System;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Graphics;
+using Android.Views;
+using Android.Widget;
+using Java.Lang;
+using DalleVan.ServiceClient;
+using IContentDataProvider = GartaTo.Commons.Logic.DataProvider.IContentDataProvider;
+using GartaTo.Commons.Logic.DataProvider;
+using Object = Java.Lang.Object;
+using GartaTo.Commons.Logic;
+using GartaTo.Models;
+
+namespace DalleVan.MasterDetailView
+{
+    /// <summary>
+    /// List adapter for favourite contents; each row's holder carries its FavoriteContent so images
+    /// can be drawn later, once scrolling stops.
+    /// </summary>
+    internal class FavoriteListAdapterOld : MasterDetailBaseAdapter
+    {
+        public sealed class ViewHolder: MasterDetailBaseAdapter.BaseViewHolder
+        {
+            private ImageView _rowImageView;
+            private RelativeLayout _bookRowContainer;
+            private RelativeLayout _titleLayoutContainer;
+            private RelativeLayout _documentInfoLayout;
+            private TextView _contentTitle;
+            private TextView _reviewPreview;
+            private Button _price;
+            private View _listSigner;
+
+            private FavoriteContent _favoriteContent;
+
+            public ImageView RowImageView { get { return _rowImageView; } set { _rowImageView = value; } }
+            public RelativeLayout BookRowContainer { get { return _bookRowContainer; } set { _bookRowContainer = value; } }
+            public RelativeLayout TitleLayoutContainer { get { return _titleLayoutContainer; } set { _titleLayoutContainer = value; } }
+            public RelativeLayout DocumentInfoLayout { get { return _documentInfoLayout; } set { _documentInfoLayout = value; } }
+            public TextView ContentTitle { get { return _contentTitle; } set { _contentTitle = value; } }
+            public TextView ReviewPreview { get { return _reviewPreview; } set { _reviewPreview = value; } }
+            public Button Price { get { return _price; } set { _price = value; } }
+            public View ListSigner {  get { return _listSigner; } set { _listSigner = value; } }
+
+            /// <summary>
+            /// Typed view over the base DataItem, so setting FavoriteContent and setting DataItem
+            /// are the same store.
+            /// </summary>
+            public FavoriteContent FavoriteContent { get { return (FavoriteContent)this.DataItem; } set { this.DataItem = value; } }
+
+            public ViewHolder(int position, object dataItem)
+                : base(position, dataItem)
+            {
+            }
+        }
+
+        public FavoriteListAdapterOld(Context context, int layoutResourceId, bool twoPane)
+            : base(context, layoutResourceId, twoPane)
+        {
+
+        }
+
+
+        public FavoriteContent GetFavoriteContentFromId(int id)
+        {
+            // A negative id is clamped to the first item; an id past the end of Items still
+            // throws.
+            if (id < 0)
+                id = 0;
+
+            return (FavoriteContent)Items[id];
+        }
+
+        public override Object GetItem(int position)
+        {
+            return null;
+        }
+
+        protected override DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder CreateViewHolder(int viewHolderPosition, object item, View rowLayout)
+        {
+            return new ViewHolder(viewHolderPosition, item) { FavoriteContent = (FavoriteContent)item};
+        }
+
+        protected override DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder DrawViewHolder(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder viewHolder, object item)
+        {
+            // Each field that is null, empty or not positive hides its view. Nothing here sets a
+            // view back to Visible, so a recycled row that once hid a field keeps it hidden.
+            var date = (FavoriteContent)item;
+            var docViewHolder = (ViewHolder)viewHolder;
+            if (!string.IsNullOrEmpty(date.Title))
+                docViewHolder.ContentTitle.Text = date.Title;
+            else
+                docViewHolder.ContentTitle.Visibility = ViewStates.Gone;
+            if (!string.IsNullOrEmpty(date.Description))
+                docViewHolder.ReviewPreview.Text = date.Description;
+            else
+                docViewHolder.ReviewPreview.Visibility = ViewStates.Gone;
+            // The price is shown as the number followed by a euro sign, e.g. 12.5 becomes "12.5
+            // €".
+            if (date.Price > 0)
+                docViewHolder.Price.Text = date.Price+" €";
+            else
+                docViewHolder.Price.Visibility = ViewStates.Gone;
+
+            // The placeholder is set first so a recycled row never briefly shows the previous
+            // item's image.
+            docViewHolder.RowImageView.SetImageResource(Resource.Drawable.list_no_image_book);
+
+            // Images are fetched while drawing only until the list has scrolled for the first
+            // time. After that, ListItemIdle fetches them for rows that are on screen.
+            if(ListViewScrolled == false)
+                DrawViewHolderImage(docViewHolder,date); 
+
+            return docViewHolder;
+        }
+
+        private void DrawViewHolderImage(ViewHolder bookViewHolder, FavoriteContent contentData)
+        {
+            if (!string.IsNullOrEmpty(contentData.ImageUrl))
+            {
+                // The download is keyed by the content id as well as the url and passed to
+                // DownloadImage.
+                Task<Bitmap> bitmap = DownloadImage(contentData.ImageUrl, contentData.Id);
+                    
+                    // The continuation runs when the download finishes, by which time the holder
+                    // may be showing a different row. The Tag records which url the bitmap came
+                    // from.
+                    bitmap.GetAwaiter().OnCompleted(() =>
+                    {
+                        // Result rethrows here if the download failed.
+                        bookViewHolder.RowImageView.SetImageBitmap(bitmap.Result);
+                        bookViewHolder.RowImageView.Visibility = ViewStates.Visible;
+                        bookViewHolder.RowImageView.Tag = contentData.ImageUrl;
+                    }
+                );
+            }
+            else
+            {
+                bookViewHolder.RowImageView.Visibility = ViewStates.Gone;
+                bookViewHolder.RowImageView.Tag = null;
+            }
+        }
+
+        public override void ListItemIdle()
+        {
+            //We'll load images only on idle state and if the row is visible, to save bandwidth
+            base.ListItemIdle();
+
+            // Walks Items.Length entries of RowHolderList, so RowHolderList is expected to be at
+            // least as long as Items.
+            for (int i = 0; i < Items.Length; i++)
+            {
+                if(RowHolderList[i] != null)
+                {
+                    var c = (ViewHolder)RowHolderList[i];
+                    // Only rows whose image view is on screen are downloaded, so rows skipped
+                    // during a scroll fill in when it stops.
+                    if (c.RowImageView.IsShown == true)
+                        DrawViewHolderImage(c, (FavoriteContent)RowHolderList[i].DataItem);
+                }
+            }
+        }
+
+
+        protected override void SelectItemView(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder view)
+        {
+            var appModelloViewHolder = (ViewHolder)view;
+            // A selected row gets a tinted background and a visible marker. UnSelectItemView
+            // reverses both.
+            appModelloViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.ParseColor("#ebebfa"));
+            appModelloViewHolder.ListSigner.Visibility = ViewStates.Visible;
+        }
+
+        protected override void UnSelectItemView(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder view)
+        {
+            ViewHolder appModelloViewHolder = (ViewHolder)view;
+            appModelloViewHolder.ListSigner.Visibility = ViewStates.Gone;
+            appModelloViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.White);
+        }
+
+        protected override void UnSelectAllItemViews()
+        {
+            foreach(var holder in RowHolderList)
+            {
+                if(holder != null)
+                {
+                    UnSelectItemView(holder);
+                }
+            }
+        }    
+        
+        public override async Task<object[]> DownloadItems()
+        {
+            return null;
+        }
+
+        public override long GetItemId(int position)
+        {
+            // The row id is the content Id, so list ids follow content identity rather than
+            // position.
+            return ((FavoriteContent)GetItemAt(position)).Id;
+        }
+
+        public override void AddItem(object item)
+        {
+        }
+
+        public override void RemoveItem(int index)
+        {
+        }
+    }
+}
