@@ -1,6 +1,5 @@
 using System;
 using SQLite;
-using GartaTo.Core.Model;
 
 namespace GartaTo.Commons.Data
 {

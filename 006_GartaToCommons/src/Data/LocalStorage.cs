@@ -5,7 +5,7 @@ using System.Linq;
 using SQLite;
 using GartaTo.Models;
 using GartaTo.Commons.Logic;
-using GartaTo.Commons.Logic.DataProvider;
+using static GartaTo.Commons.Logic.DataProvider;
 
 namespace GartaTo.Commons.Data
 {

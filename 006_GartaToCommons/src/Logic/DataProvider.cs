@@ -268,8 +268,8 @@ namespace GartaTo.Commons.Logic
                 if (favorites.Count > 0 || likeds.Count > 0)
                 {
                     await _cloud.RemoveUserContents(request);
-                    _localStorage.SetFavoriteContents(favorites);
-                    _localStorage.SetLikedContents(likeds);
+                    favorites.ForEach(content => _localStorage.DeleteFavoriteContent(content.Id));
+                    likeds.ForEach(content => _localStorage.DeleteLikedContent(content.Id));
                 }
             }
         }

@@ -6,7 +6,6 @@ using GartaTo.Commons.Data;
 using DraneTix;
 using DraneTix.WebService;
 using System.Threading;
-using GartaTo.Commons.Helpers;
 using GartaTo.Commons.Properties;
 using Newtonsoft.Json;
 using GartaTo.Models;
@@ -290,13 +289,13 @@ namespace GartaTo.Commons.Logic
         public void SceneEngineToUpdate()
         {
             _workflowListener.HideProgressBar();
-            _workflowListener.ShowUpgradeAlertDialog(null, Resources.sceneEngineUpgradeMessage, Resources.sceneEngineUpgradeMessage_okButton, Resources.sceneEngineUpgradeMessage_cancelButton, "http:www.vendor.example/apk/beta.apk");
+            _workflowListener.ShowUpgradeAlertDialog(null, Resources.sceneEngineUpgradeMessage, Resources.sceneEngineUpgradeMessage_okButton, Resources.sceneEngineUpgradeMessage_cancelButton, "http://www.vendor.example/apk/beta.apk");
         }
 
         public void MarkerEngineToUpdate()
         {
             _workflowListener.HideProgressBar();
-            _workflowListener.ShowUpgradeAlertDialog(null, Resources.markerEngineUpgradeMessage, Resources.markerEngineUpgradeMessage_okButton, Resources.markerEngineUpgradeMessage_cancelButton, "http:www.vendor.example/apk/beta.apk");
+            _workflowListener.ShowUpgradeAlertDialog(null, Resources.markerEngineUpgradeMessage, Resources.markerEngineUpgradeMessage_okButton, Resources.markerEngineUpgradeMessage_cancelButton, "http://www.vendor.example/apk/beta.apk");
         }
 
         private async Task DisplaySkinAndContent()

@@ -36,7 +36,7 @@ namespace GartaTo.Models
         public string HeaderBackgroundColor
         {
             get { return _headerBackgroundColor; }
-            internal set { _headerBackgroundColor = value; }
+            set { _headerBackgroundColor = value; }
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace GartaTo.Models
         public bool HeaderBlackIcons
         {
             get { return _headerBlackIcons; }
-            internal set { _headerBlackIcons = value; }
+            set { _headerBlackIcons = value; }
         }
         /// <summary>
         /// Header of app font color
@@ -55,7 +55,7 @@ namespace GartaTo.Models
         public string HeaderFontColor
         {
             get { return _headerFontColor; }
-            internal set { _headerFontColor = value; }
+            set { _headerFontColor = value; }
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace GartaTo.Models
         public string HeaderTitle
         {
             get { return _headerTitle; }
-            internal set { _headerTitle = value; }
+            set { _headerTitle = value; }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace GartaTo.Models
         public string ModalViewBackgroundColor
         {
             get { return _modalViewBackgroundColor; }
-            internal set { _modalViewBackgroundColor = value; }
+            set { _modalViewBackgroundColor = value; }
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace GartaTo.Models
         public bool ModalViewBlackIcons
         {
             get { return _modalViewBlackIcons; }
-            internal set { _modalViewBlackIcons = value; }
+            set { _modalViewBlackIcons = value; }
         }
         /// <summary>
         /// Modal view font color
@@ -94,7 +94,7 @@ namespace GartaTo.Models
         public string ModalViewFontColor
         {
             get { return _modalViewFontColor; }
-            internal set { _modalViewFontColor = value; }
+            set { _modalViewFontColor = value; }
         }
 
         #region "Constructors"

@@ -33,8 +33,7 @@ namespace GartaTo.Models
 			get { 
 				return this._price;
 			} 
-			// The price is set only within this assembly, normally through the constructor.
-			internal set { 
+			set { 
 				this._price = value;
 			} 
 		}

@@ -65,7 +65,7 @@ namespace GartaTo.Models
 			get {
 				return this._slideShowImagesString;
 			}
-			internal set {
+			set {
 				this._slideShowImagesString = value;
 				// Null or empty text gives an empty array, never null. For example, "a.jpg,b.jpg"
 				// becomes two entries.
@@ -105,7 +105,7 @@ namespace GartaTo.Models
 			get {
 				return this._attachmentUrl;
 			}
-			internal set {
+			set {
 				
 				this._attachmentUrl = value;
 			}
@@ -116,7 +116,7 @@ namespace GartaTo.Models
 			get {
 				return this._groupId;
 			}
-			internal set {
+			set {
 				this._groupId = value;
 			}
 		}
@@ -126,7 +126,7 @@ namespace GartaTo.Models
 			get {
 				return this._reviewsCount;
 			}
-			internal set {
+			set {
 				this._reviewsCount = value;
 			}
 		}
@@ -136,7 +136,7 @@ namespace GartaTo.Models
 			get {
 				return this._reviewsRating;
 			}
-			internal set {
+			set {
 				this._reviewsRating = value;
 			}
 		}
@@ -146,7 +146,7 @@ namespace GartaTo.Models
 			get {
 				return this._authorName;
 			}
-			internal set {
+			set {
 				this._authorName = value;
 			}
 		}
@@ -156,7 +156,7 @@ namespace GartaTo.Models
 			get {
 				return this._authorId;
 			}
-			internal set {
+			set {
 				this._authorId = value;
 			}
 		}
@@ -188,7 +188,7 @@ namespace GartaTo.Models
 			get{ 
 				return this._genresList;
 			}
-			internal set {
+			set {
 				this._genresList = value;
 				// Splitting drops empty entries, so input such as ",," gives an empty array.
 				if(string.IsNullOrEmpty(this._genresList))
@@ -245,7 +245,7 @@ namespace GartaTo.Models
 			get {
 				return base.Id;
 			}
-			internal set {
+			set {
 				base.Id = value;
 			}
 		}
@@ -255,7 +255,7 @@ namespace GartaTo.Models
 			get {
 				return base.ImageUrl;
 			}
-			internal set {
+			set {
 				base.ImageUrl = value;
 			}
 		}
@@ -265,7 +265,7 @@ namespace GartaTo.Models
 			get {
 				return base.OwnerId;
 			}
-			internal set {
+			set {
 				base.OwnerId = value;
 			}
 		}
@@ -275,7 +275,7 @@ namespace GartaTo.Models
 			get {
 				return base.AdminId;
 			}
-			internal set {
+			set {
 				base.AdminId = value;
 			}
 		}

@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace GartaTo.Models
+{
+    /// <summary>
+    /// This device's registration to push notifications, made for one user.
+    /// </summary>
+    public class DeviceRegistration
+    {
+        [JsonProperty(PropertyName = "username")]
+        public string Username { get; set; }
+    }
+}

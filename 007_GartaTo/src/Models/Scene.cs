@@ -1,0 +1,9 @@
+namespace GartaTo.Models
+{
+    public class Scene : BaseScene
+    {
+        public Scene(int id, int crsId) : base(id, crsId)
+        {
+        }
+    }
+}
