@@ -17,15 +17,13 @@ using Com.Teltador.AR.Rendering;
 using Com.Teltador.AR.Rendering.Data;
 using Android.Content;
 using Android.Net;
-using GartaTo.Data.Provider;
+using static GartaTo.Data.Provider;
 using GartaTo.DataContracts.App;
 using GartaTo.Commons.Logic;
 using GartaTo.Models;
 using Android.Graphics;
 using Google.Android.Material.FloatingActionButton;
-using GartaTo.Commons.Helpers;
 using Java.Lang;
-using PikkartUI.Views.Widget;
 
 namespace DalleVan
 {
@@ -108,7 +106,7 @@ namespace DalleVan
         {
             base.OnCreate(bundle);
 
-            _cloudRecognitionInfo = new AppCloudRecognitionInfo(CloudListener.GetBaseRequestUri());
+            _cloudRecognitionInfo = new AppCloudRecognitionInfo(CloudListener.GetBaseRequestUri(), new string[0]);
 
             ARNativeWrapper.SetRecognitionManager(RecognitionManager);
 
@@ -175,7 +173,7 @@ namespace DalleVan
 
         protected virtual RecognitionWorkflow InitRecognitionWorkflow()
         {
-            return new RecognitionWorkflow(ContentProvider.GetDataProvider(Activity.ApplicationContext), this);
+            return new RecognitionWorkflow(GartaTo.Data.Provider.GetDataProvider(Activity.ApplicationContext), this);
         }
 
         private long GetCurrentFreeRAM()
@@ -235,7 +233,7 @@ namespace DalleVan
             _recognitionWorkflow.MarkerTrackingLost(p0);
         }
 
-        public void MarkerFound(Marker p0)
+        public void MarkerFound(Com.Teltador.AR.Recognition.Items.Marker p0)
         {
             HideModalView();
             _markerId = p0.Id;
@@ -550,7 +548,7 @@ namespace DalleVan
         {
             if(content is InfoContent)
             {
-                var dataProvider = ContentProvider.GetDataProvider(Activity);
+                var dataProvider = GartaTo.Data.Provider.GetDataProvider(Activity);
                 dataProvider.SaveMarkerContent(content);
             }
             
@@ -560,7 +558,7 @@ namespace DalleVan
         {
             if (contentGroup != null)
             {
-                var dataProvider = ContentProvider.GetDataProvider(Activity);
+                var dataProvider = GartaTo.Data.Provider.GetDataProvider(Activity);
                 dataProvider.SaveMarkerContentGroup(contentGroup);
             }
         }

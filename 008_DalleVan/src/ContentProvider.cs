@@ -9,7 +9,6 @@ using Android.Graphics.Drawables;
 using Android.Net;
 using Android.OS;
 using Android.Widget;
-using Com.Teltador.AR.Rendering.Data.Extensions;
 using Java.IO;
 using Square.Picasso;
 using Environment = System.Environment;

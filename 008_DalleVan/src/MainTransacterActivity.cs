@@ -19,7 +19,7 @@ using AndroidX.Core.View;
 using Com.Teltador.AR.Geo;
 using Com.Teltador.AR.Rendering;
 using Com.Teltador.AR.Recognition;
-using Com.Teltador.UI;
+using Com.PriteRix;
 using Google.Android.Material.Navigation;
 using DalleVan.ModalViewLayouts;
 using GartaTo.Data;
@@ -915,7 +915,7 @@ namespace DalleVan
                     {
                         //Load the linked info content
                         var infoContentTask = Provider.GetDataProvider(this).
-                            GetInfoContentData(contentToShow.Id, new GartaTo.Commons.Logic.DataProvider.SearchDataOptions(GartaTo.Commons.Logic.DataProvider.DataSearchMode.Remote));
+                            GetInfoContentData(contentToShow.Id, new GartaTo.Commons.Logic.DataProvider.SearchDataOptions(GartaTo.Commons.Logic.DataProvider.DataSearchMode.FirstOnline));
                         var infoContent = await infoContentTask;
                         contentToShow = infoContent.Content;
                         if (infoContent.Skin != null)

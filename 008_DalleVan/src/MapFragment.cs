@@ -39,7 +39,7 @@ namespace DalleVan
             _act = act;
         }
 
-        public bool OnMarkerClick(Marker marker)
+        public bool OnMarkerClick(Android.Gms.Maps.Model.Marker marker)
         {
            // The indexer throws for an id not in the dictionary; OnMapReady registers each marker
            // right after adding it.
@@ -180,7 +180,7 @@ namespace DalleVan
             try
             {
                 // Always asks for remote data; a null result or a Java exception both yield null.
-                _infoContentDataList = await Provider.GetDataProvider(Activity.ApplicationContext).GetInfoContentsData(new DataProvider.InfoContentsDataFilters(3, 0, false, DataProvider.DataSearchMode.Remote));
+                _infoContentDataList = await Provider.GetDataProvider(Activity.ApplicationContext).GetInfoContentsData(new DataProvider.InfoContentsDataFilters(3, 0, false, DataProvider.DataSearchMode.FirstOnline));
                 if (_infoContentDataList != null)
                 {
                     return _infoContentDataList;

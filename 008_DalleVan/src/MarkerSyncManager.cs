@@ -110,12 +110,12 @@ namespace DalleVan
 
 		#region implemented abstract members of RecognitionDataProvider
 
-		public void DownloadMediaElementFileError (MediaElement p0, string p1)
+		public void DownloadMediaElementFileError (Com.Teltador.AR.Rendering.Data.Models.MediaElement p0, string p1)
 		{
 
 		}
 
-		public void GetMediaElementCallback (MediaElement p0)
+		public void GetMediaElementCallback (Com.Teltador.AR.Rendering.Data.Models.MediaElement p0)
 		{
 
 		}
@@ -125,7 +125,7 @@ namespace DalleVan
 
 		}
 
-		public void MediaElementFileReady (MediaElement p0, string p1)
+		public void MediaElementFileReady (Com.Teltador.AR.Rendering.Data.Models.MediaElement p0, string p1)
 		{
 
 		}
@@ -133,7 +133,7 @@ namespace DalleVan
 
 		#region implemented abstract members of RecognitionDataProvider
 
-		public void FindMarkerCallback (Marker p0)
+		public void FindMarkerCallback (Com.Teltador.AR.Recognition.Data.Models.Marker p0)
 		{
 
 		}
@@ -148,12 +148,12 @@ namespace DalleVan
 
 		}
 
-		public void GetMarkerCallback (Marker p0)
+		public void GetMarkerCallback (Com.Teltador.AR.Recognition.Data.Models.Marker p0)
 		{
 
 		}
 
-		public void OnSyncMarkerSuccess(Marker p0)
+		public void OnSyncMarkerSuccess(Com.Teltador.AR.Recognition.Data.Models.Marker p0)
 		{
 		}
 

@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Net;
 using Java.Lang;
-using GartaTo.Commons.Helpers;
 using System;
 
 namespace DalleVan

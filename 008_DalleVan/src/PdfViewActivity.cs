@@ -4,7 +4,6 @@ using Android.Webkit;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using AndroidX.AppCompat.Widget;
-using GartaTo.Commons.Helpers;
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -11,5 +11,9 @@ namespace GartaTo.Commons.UI
         Task ChangeSkin (ChangeSkinParameters parameters);
 
 		Task ShowContent (ShowContentParameters parameters);
+
+		void InstantiateView ();
+
+		void IsModalView (bool isModalView);
     }
 }

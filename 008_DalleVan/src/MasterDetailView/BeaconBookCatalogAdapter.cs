@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Android.Content;
 
 using GartaTo.Data;
-using GartaTo.Data.Contracts;
 using GartaTo.DataContracts.App;
 
 namespace DalleVan.MasterDetailView

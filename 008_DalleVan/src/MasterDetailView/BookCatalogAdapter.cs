@@ -6,9 +6,8 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using GartaTo.Commons.Logic.DataProvider;
+using static GartaTo.Commons.Logic.DataProvider;
 using GartaTo.Data;
-using GartaTo.Data.Contracts;
 using GartaTo.DataContracts.App;
 using GartaTo.Models;
 

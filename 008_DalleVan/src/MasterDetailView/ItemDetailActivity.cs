@@ -20,7 +20,6 @@ using DalleVan.Controllers;
 using Android.Locations;
 using GartaTo.Models;
 using GartaTo.Commons.UI;
-using DalleVan.ServiceClient;
 using GartaTo.Commons.Logic;
 
 namespace DalleVan.MasterDetailView

@@ -11,14 +11,11 @@ using Android.Graphics;
 
 using Object = Java.Lang.Object;
 
-using GartaTo.Commons.Logic.DataProvider;
+using static GartaTo.Commons.Logic.DataProvider;
 using GartaTo.Models;
 using DalleVan.MasterDetailView;
-using DalleVan.ServiceClient;
 using GartaTo.Commons.Logic;
-using IContentDataProvider = GartaTo.Commons.Logic.DataProvider.IContentDataProvider;
 using DalleVan.Controllers;
-using GartaTo.Xamarin.CacheDatabase;
 
 namespace DalleVan.MasterDetailView
 {

@@ -107,7 +107,7 @@ namespace DalleVan.ModalViewLayouts
         private DalleVan.UI.ListView.Contatto[] _contatti;
 
         private bool _isModalView = false;
-        private Com.Teltador.UI.ModalView _modalView = null;
+        private Com.PriteRix.ModalView _modalView = null;
 
         private int _descriptionRightMargin = 0;
 
@@ -843,7 +843,7 @@ namespace DalleVan.ModalViewLayouts
             else Toast.MakeText(Android.App.Application.Context, "L'applicazione non è presente sul dispositivo", ToastLength.Short).Show();
         }
 
-        public void SetModalView(Com.Teltador.UI.ModalView modalView)
+        public void SetModalView(Com.PriteRix.ModalView modalView)
         {
             _modalView = modalView;
         }

@@ -92,7 +92,7 @@ namespace DalleVan.ModalViewLayouts
         private DalleVan.UI.ListView.Contatto[] _contatti;
 
         private bool _isModalView;
-        private Com.Teltador.UI.ModalView _modalView;
+        private Com.PriteRix.ModalView _modalView;
         private RelativeLayout _linearImage;
         private int _descriptionRightMargin;
 
@@ -852,7 +852,7 @@ namespace DalleVan.ModalViewLayouts
             _carousel.SmoothScrollBy(x, 0);
             
         }
-        public void SetModalView(Com.Teltador.UI.ModalView modalView)
+        public void SetModalView(Com.PriteRix.ModalView modalView)
         {
             _modalView = modalView;
         }
