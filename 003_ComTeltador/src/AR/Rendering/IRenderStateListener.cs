@@ -1,16 +1,23 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
+using Android.Graphics;
 
 namespace Com.Teltador.AR.Rendering
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.teltador.ar.rendering']/interface[@name='IRenderStateListener']"
-	[Register ("com/teltador/ar/rendering/IRenderStateListener", "", "Com.Teltador.AR.Rendering.IRenderStateListenerInvoker")]
-	public partial interface IRenderStateListener : IJavaObject {
-
+	/// <summary>
+	/// Render state listener.
+	/// </summary>
+	[Register("com/teltador/ar/rendering/IRenderStateListener", "", "Com.Teltador.AR.Rendering.IRenderStateListenerInvoker")]
+	public interface IRenderStateListener : IJavaObject, IDisposable
+	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.teltador.ar.rendering']/interface[@name='IRenderStateListener']/method[@name='onCameraRenderReady' and count(parameter)=0]"
-		[Register ("onCameraRenderReady", "()V", "GetOnCameraRenderReadyHandler:Com.Teltador.AR.Rendering.IRenderStateListenerInvoker, com.teltador.ar-ui")]
-		void OnCameraRenderReady ();
-
+		/// <summary>
+		/// Called when the camera render is ready.
+		/// </summary>
+		[Register("onCameraRenderReady", "()V", "GetOnCameraRenderReadyHandler:Com.Teltador.AR.Rendering.IRenderStateListenerInvoker, Com.Teltador.AR.Rendering")]
+		void OnCameraRenderReady();
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.teltador.ar.rendering']/interface[@name='IRenderStateListener']"
