@@ -18,7 +18,8 @@ namespace GartaTo.Data
         {
             public string GetBaseRequestUri()
             {
-                return "https://recognition-service.example";
+                // DALLEVAN_SERVICE_URL points the app at another service, such as the loopback stand-in.
+                return System.Environment.GetEnvironmentVariable("DALLEVAN_SERVICE_URL") ?? "https://recognition-service.example";
             }
 
             public string CreateSignature(string method, string body, string date, string pathAndQuery)
