@@ -1,5 +1,5 @@
 // Stand-in for the Android platform / Xamarin.Android Java VM bridge: java.lang peers
-// (Object, String, Enum, Throwable, Exception, StringBuilder).
+// (Object, String, Enum, Throwable and exceptions, StringBuilder, Runnable, JavaSystem, Math).
 using System;
 using Android.Runtime;
 
@@ -76,13 +76,45 @@ namespace Java.Lang
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
+		protected Enum () { }
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
 	public sealed class StringBuilder : Object
 	{
+		readonly System.Text.StringBuilder text = new System.Text.StringBuilder ();
+		public StringBuilder () { }
 		public StringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public StringBuilder Append (string s) { text.Append (s); return this; }
+		public override string ToString () => Handle != IntPtr.Zero && JNIEnv.Target (Handle) != this ? base.ToString () : text.ToString ();
+	}
+
+	[Register ("java/lang/Runnable", "", "")]
+	public interface IRunnable : IJavaObject
+	{
+		[Register ("run", "()V", "")]
+		void Run ();
+	}
+
+	[Register ("mono/java/lang/Runnable", DoNotGenerateAcw = true)]
+	public sealed class Runnable : Object, IRunnable
+	{
+		readonly Action action;
+		public Runnable (Action handler) { action = handler; }
+		public void Run () => action ();
+	}
+
+	public static class JavaSystem
+	{
+		public static void Gc () { }
+	}
+
+	public static class Math
+	{
+		public static long Round (double a) => (long) System.Math.Floor (a + 0.5);
+		public static double ToDegrees (double angrad) => angrad * 180.0 / System.Math.PI;
+		public static float Abs (float a) => System.Math.Abs (a);
 	}
 
 	/// <summary>A Java throwable: a managed exception that is also a Java peer.</summary>
@@ -112,6 +144,8 @@ namespace Java.Lang
 		}
 
 		protected virtual void Dispose (bool disposing) { }
+
+		public void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -120,6 +154,24 @@ namespace Java.Lang
 		public Exception () { }
 		public Exception (string message) : base (message) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public class RuntimeException : Exception
+	{
+		public RuntimeException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string message) : base (message) { }
 	}
 
 	/// <summary>Binding a managed peer to its Java object, shared by Object and Throwable.</summary>
