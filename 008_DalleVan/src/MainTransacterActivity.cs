@@ -22,6 +22,7 @@ using Com.Teltador.AR.Recognition;
 using Com.PriteRix;
 using Google.Android.Material.Navigation;
 using DalleVan.ModalViewLayouts;
+using GartaTo.Commons.UI;
 using GartaTo.Data;
 using GartaTo.DataContracts.App;
 using GartaTo.Models;

@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Views;
 using AndroidX.AppCompat.App;
 using AndroidX.Fragment.App;
-using Xamarin.Forms.Platform.Android.AppCompat;
 
 namespace DalleVan
 {

@@ -7,7 +7,6 @@ using Android.OS;
 using AndroidX.AppCompat.App;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 
