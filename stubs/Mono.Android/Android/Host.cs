@@ -181,6 +181,12 @@ namespace Android.StandIn
 		/// <summary>The back key.</summary>
 		public static void Back () => Post (() => CurrentActivity?.OnBackPressed ());
 
+		/// <summary>What the camera sees: the id of the marker held in front of it. The recognition engine listens.</summary>
+		public static event Action<string> CameraShown;
+
+		/// <summary>Holds a marker in front of the camera.</summary>
+		public static void ShowToCamera (string markerId) => CameraShown?.Invoke (markerId);
+
 		internal static void StartActivity (Activity from, Intent intent)
 		{
 			if (intent.ActivityType == null) {
