@@ -1,6 +1,7 @@
 // Stand-in for the Android device: the one UI thread and its queue, the activity stack, the app
 // folder (Resources/, Assets/, Properties/AndroidManifest.xml) and the data folder, and what the
-// app sends outside itself (intents, toasts, dialogs). Tests and the start program drive it.
+// app sends outside itself (intents, toasts, dialogs); the screen as text and the inputs (taps, back,
+// sensors, camera, permission answers). Tests and the start program (stubs/Device) drive it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -186,6 +187,114 @@ namespace Android.StandIn
 
 		/// <summary>Holds a marker in front of the camera.</summary>
 		public static void ShowToCamera (string markerId) => CameraShown?.Invoke (markerId);
+
+		// ---- the screen as text, and taps ----
+		/// <summary>The front activity's visible views (type, #id name, text, image, URL; Forms labels and progress),
+		/// its menu items, then open dialogs, toasts and the intents sent outside the app.</summary>
+		public static string Screen () => Run (() => {
+			var s = new System.Text.StringBuilder ();
+			var front = CurrentActivity;
+			s.AppendLine (front == null ? "(no activity)" : front.GetType ().Name);
+			if (front != null) {
+				foreach (var v in Visible (front.Window.DecorView).Skip (1))
+					s.Append (' ', 2 * v.Depth).AppendLine (Describe (v.View));
+				foreach (var i in MenuItems (front))
+					s.AppendLine ($"  menu #{IdName (i.ItemId)} \"{i.Title}\"");
+			}
+			foreach (var d in Snapshot (Dialogs))
+				s.AppendLine ($"dialog \"{d.Title}\" \"{d.Message}\"" + (d is AndroidX.AppCompat.App.AlertDialog a
+					? (a.PositiveButtonText != null ? $" [button1 \"{a.PositiveButtonText}\"]" : "") + (a.NegativeButtonText != null ? $" [button2 \"{a.NegativeButtonText}\"]" : "") : ""));
+			foreach (var t in Snapshot (Toasts))
+				s.AppendLine ($"toast \"{t}\"");
+			foreach (var i in Snapshot (SentIntents))
+				s.AppendLine ($"intent {i.Action} data={i.Data} type={i.Type} package={i.Package}"
+					+ string.Concat (i.Extras.Select (e => $" {e.Key}={(e.Value is string[] a ? string.Join ("|", a) : e.Value)}")));
+			return s.ToString ();
+		});
+
+		/// <summary>Taps what has that id name: a button of the open dialog (button1, button2), the toolbar's navigation
+		/// button (home), a visible view of the front activity, or a menu item. False when there is none or it does nothing.</summary>
+		public static bool Tap (string idName)
+		{
+			bool done = Run (() => {
+				try {
+					if (Snapshot (Dialogs).LastOrDefault () is AndroidX.AppCompat.App.AlertDialog d && (idName == "button1" || idName == "button2")) {
+						d.Tap (idName == "button1" ? -1 : -2);
+						return true;
+					}
+					var front = CurrentActivity;
+					if (front == null)
+						return false;
+					var views = Visible (front.Window.DecorView).Select (v => v.View).ToList ();
+					if (idName == "home" && views.OfType<AndroidX.AppCompat.Widget.Toolbar> ().FirstOrDefault (t => t.NavigationClick != null) is var bar && bar != null) {
+						bar.NavigationClick.OnClick (bar);
+						return true;
+					}
+					if (views.FirstOrDefault (v => IdName (v.Id) == idName) is Views.View view)
+						return view.PerformClick ();
+					return MenuItems (front).FirstOrDefault (i => IdName (i.ItemId) == idName) is Views.MenuItem item && front.OnOptionsItemSelected (item);
+				} catch (Exception e) {
+					lock (Crashes)
+						Crashes.Add (e);
+					Console.Error.WriteLine ("[android stand-in] uncaught on the UI thread: " + e);
+					return true;
+				}
+			});
+			RunUntilIdle ();
+			return done;
+		}
+
+		static List<T> Snapshot<T> (List<T> list) { lock (list) return list.ToList (); }
+
+		static string IdName (int id) => id != -1 && Content.Res.ResourceTable.Lookup (id) is var (kind, name) && kind == "id" ? name : null;
+
+		static IEnumerable<Views.MenuItem> MenuItems (Activity a)
+			=> (a.OptionsMenu as Views.Menu)?.Items.Where (i => i.Visible) ?? Enumerable.Empty<Views.MenuItem> ();
+
+		/// <summary>The shown views, depth first: a pager shows its current page, a drawer layout its drawers only while open.</summary>
+		static IEnumerable<(Views.View View, int Depth)> Visible (Views.View v, int depth = 0)
+		{
+			if (v.Visibility != Views.ViewStates.Visible)
+				yield break;
+			yield return (v, depth);
+			if (v is not Views.ViewGroup g)
+				yield break;
+			for (int i = 0; i < g.ChildCount; i++) {
+				if (g is AndroidX.ViewPager.Widget.ViewPager pager && i != pager.CurrentItem
+					|| g is AndroidX.DrawerLayout.Widget.DrawerLayout drawer && i > 0 && !drawer.IsDrawerVisible (AndroidX.Core.View.GravityCompat.Start))
+					continue;
+				foreach (var c in Visible (g.GetChildAt (i), depth + 1))
+					yield return c;
+			}
+		}
+
+		static string Describe (Views.View v)
+		{
+			var s = v.GetType ().Name + (IdName (v.Id) is string id ? " #" + id : "");
+			switch (v) {
+			case Widget.TextView t: s += $" \"{t.Text}\""; break;
+			case Widget.ImageView i when i.ImageSource != null: s += " image=" + i.ImageSource; break;
+			case Webkit.WebView w: s += " url=" + w.Url; break;
+			case Widget.VideoView vv: s += " video=" + vv.VideoUri + (vv.IsPlaying ? " playing" : ""); break;
+			case AndroidX.AppCompat.Widget.Toolbar bar: s += $" \"{bar.Title}\"" + (bar.NavigationClick != null ? " [home]" : ""); break;
+			case Xamarin.Forms.Platform.Android.FormsPageView f: s += " " + f.Page.GetType ().Name + FormsText (f.Page); break;
+			}
+			return s;
+		}
+
+		/// <summary>A Forms page's visible labels, buttons and progress bars, in order.</summary>
+		static string FormsText (Xamarin.Forms.Element e)
+		{
+			if (e is Xamarin.Forms.VisualElement ve && !ve.IsVisible)
+				return "";
+			var s = e switch {
+				Xamarin.Forms.Label l => $" label \"{l.Text}\"",
+				Xamarin.Forms.Button b => $" button \"{b.Text}\"",
+				Xamarin.Forms.ProgressBar p => $" progress {p.Progress.ToString ("0.##", System.Globalization.CultureInfo.InvariantCulture)}",
+				_ => "",
+			};
+			return s + string.Concat (((Xamarin.Forms.IElementController) e).LogicalChildren.Select (FormsText));
+		}
 
 		internal static void StartActivity (Activity from, Intent intent)
 		{
