@@ -60,9 +60,8 @@ namespace DalleVan
 
 		public static async Task<byte[]> GetFileAsync(string fileUrl, int recordId, bool offline)
 		{
-			// The offline flag is not passed on: this overload always asks for a cache-only lookup
-			// and never downloads.
-			return await GetFileAsync(fileUrl, recordId, true, true);
+			// offline: the cache is read first; a missing file is downloaded when online.
+			return await GetFileAsync(fileUrl, recordId, offline, false);
 		}
 		public static async Task<byte[]> GetFileAsync (string fileUrl, int recordId, bool firstOffline, bool offlineOnly)
 		{
@@ -214,8 +213,7 @@ namespace DalleVan
 
 		public static async Task<byte[]> GetFileAsync(string fileUrl, int recordId)
 		{
-			// Passes false as the offline flag, but the overload called always looks in the cache
-			// only.
+			// Not offline: downloads when online, else falls back to the cache.
 			return await GetFileAsync (fileUrl, recordId, false);
 		}
 

@@ -198,9 +198,6 @@ namespace DalleVan
 
             _appDefaultSkin = new AppModelloDefaultSkin();
 
-            // Not awaited, because OnCreate is synchronous. For the default skin, the first await
-            // returns before any work that needs the network.
-            ChangeActionBarSkin(_appDefaultSkin);
             Window.AddFlags(WindowManagerFlags.KeepScreenOn);
 
             _logoDefault = new BitmapDrawable(BitmapFactory.DecodeResource(Resources, Resource.Drawable.icona));
@@ -239,6 +236,9 @@ namespace DalleVan
             // The toolbar must exist before the drawer toggle below is built, because the toggle
             // is bound to _toolBar.
             SetToolBar();
+            // Not awaited, because OnCreate is synchronous. For the default skin, the first await
+            // returns before any work that needs the network.
+            ChangeActionBarSkin(_appDefaultSkin);
 
             TextView txt = (TextView)FindViewById(Resource.Id.subtitle);
             string theString = GetString(Resource.String.UI_subtitleHouseSimulator);
@@ -726,7 +726,7 @@ namespace DalleVan
             CloseAllModalView();
 
 
-            var contentViewTask = CreateContentView(contentToShow, loadSkin, markerId, false);
+            var contentViewTask = CreateContentView(contentToShow, loadSkin, markerId, true);
 
             // The continuation reads Result only after completion, so it does not block. A faulted
             // task rethrows inside the try.
@@ -756,7 +756,8 @@ namespace DalleVan
             var modalViewContainer = (RelativeLayout)FindViewById(Resource.Id.modalview_container);
             var viewToDisplay = (RelativeLayout)FindViewById(Resource.Id.scrollableScroll);
             expandIcon = (ImageView)FindViewById(Resource.Id.expand_icon);
-            modalViewToDisplay = v;
+            modalViewToDisplay = _layout = v;
+            OnShow(null, viewToDisplay);
 
 
             closeIcon.Visibility = ViewStates.Invisible;

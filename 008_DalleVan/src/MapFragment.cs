@@ -217,12 +217,6 @@ namespace DalleVan
         public override void OnPause()
         {
             base.OnPause();
-
-            if(_googleMap != null)
-            {
-                // Removes every marker and the tile overlay when the fragment pauses.
-                _googleMap.Clear();
-            }
         }
 
         private void AskGeoPermissions()

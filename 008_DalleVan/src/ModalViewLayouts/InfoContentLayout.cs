@@ -110,6 +110,7 @@ namespace DalleVan.ModalViewLayouts
 
         public void InstantiateView()
         {
+            if (_instantiated) return;
             this.Touch += viewTouch;
             _linearImageContainer = (LinearLayout)FindViewById(Resource.Id.linearContainer);
             _title = (TextView)FindViewById(Resource.Id.content_title);
