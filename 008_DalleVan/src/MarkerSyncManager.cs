@@ -102,8 +102,7 @@ namespace DalleVan
 				_recoDataProvider.ExecuteSyncMarker (crsMarkerId, this);
 			});
 
-			// Only OnSyncMarkerSuccess receives the synced marker, and it never assigns
-			// _markerData, so this always returns null.
+			// OnSyncMarkerSuccess receives the synced marker and keeps its data.
 			return _markerData;
 		}
 
@@ -155,6 +154,7 @@ namespace DalleVan
 
 		public void OnSyncMarkerSuccess(Com.Teltador.AR.Recognition.Data.Models.Marker p0)
 		{
+			_markerData = MarkerData.LoadFromJson (p0.CustomData);
 		}
 
 

@@ -23,6 +23,7 @@ namespace DalleVan.Tests.App
         readonly TestServer _server;
         public readonly MainTransacterActivity Main;
         public readonly AppRecognitionFragment Fragment;
+        public readonly DateTime MarkersUpdated = DateTime.UtcNow;
 
         public ArApp()
         {
@@ -34,7 +35,7 @@ namespace DalleVan.Tests.App
             // 008's DataProvider (and its database) may come from an earlier test of this process,
             // so the service's markers are made newer than any copy it holds: the splash syncs them.
             _server = new TestServer();
-            _server.Data.Markers.ForEach(m => m.Info.UpdateDate = DateTime.UtcNow);
+            _server.Data.Markers.ForEach(m => m.Info.UpdateDate = MarkersUpdated);
             Environment.SetEnvironmentVariable("DALLEVAN_SERVICE_URL", _server.BaseUri);
             ArSdkStandIn.Install();
             RecognitionEngine.RevokeLicence();
@@ -97,6 +98,15 @@ namespace DalleVan.Tests.App
             AndroidDevice.ShowToCamera("crs-1");
             Assert.True(AndroidDevice.WaitUntil(() => _app.PanelShows("Museo"), 15000));
             Assert.Equal(crashes, AndroidDevice.Crashes.Count);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TheSplashKeepsTheSyncedMarkersDataInTheAppsDatabase()
+        {
+            var offline = new GartaTo.Commons.Logic.DataProvider.SearchDataOptions(GartaTo.Commons.Logic.DataProvider.DataSearchMode.Offline);
+            // crs-2 is never shown to the camera here: only this launch's sync can have stored this date.
+            var data = await GartaTo.Data.Provider.GetDataProvider(_app.Main).GetMarkerData("crs-2", 0, offline);
+            Assert.Equal(_app.MarkersUpdated.Ticks, data.MarkerInfo.UpdateDate.ToUniversalTime().Ticks);
         }
 
         [Fact]

@@ -23,5 +23,35 @@ namespace Com.Teltador.AR.Recognition.Data.Models {
 		}
 
 		protected Marker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_getCustomData;
+#pragma warning disable 0169
+		static Delegate GetGetCustomDataHandler ()
+		{
+			if (cb_getCustomData == null)
+				cb_getCustomData = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCustomData);
+			return cb_getCustomData;
+		}
+
+		static IntPtr n_GetCustomData (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Teltador.AR.Recognition.Data.Models.Marker __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Recognition.Data.Models.Marker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.CustomData;
+			return JNIEnv.NewString (__ret);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getCustomData;
+		public virtual unsafe string CustomData {
+			[Register ("getCustomData", "()Ljava/lang/String;", "GetGetCustomDataHandler")]
+			get {
+				if (id_getCustomData == IntPtr.Zero)
+					id_getCustomData = JNIEnv.GetMethodID (class_ref, "getCustomData", "()Ljava/lang/String;");
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getCustomData), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomData", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
