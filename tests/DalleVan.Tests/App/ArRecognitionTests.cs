@@ -101,8 +101,9 @@ namespace DalleVan.Tests.App
         }
 
         [Fact]
-        public async System.Threading.Tasks.Task TheSplashKeepsTheSyncedMarkersDataInTheAppsDatabase()
+        public async System.Threading.Tasks.Task TheSplashCopiesTheMediaAndKeepsTheSyncedMarkersDataInTheAppsDatabase()
         {
+            Assert.True(File.Exists(Path.Combine(AndroidDevice.DataFolder, "sdcard", "Android", "data", "dallevan.dallevan", "media", "placeholder.txt")));
             var offline = new GartaTo.Commons.Logic.DataProvider.SearchDataOptions(GartaTo.Commons.Logic.DataProvider.DataSearchMode.Offline);
             // crs-2 is never shown to the camera here: only this launch's sync can have stored this date.
             var data = await GartaTo.Data.Provider.GetDataProvider(_app.Main).GetMarkerData("crs-2", 0, offline);
