@@ -26,7 +26,6 @@ namespace DalleVan.MasterDetailView
         }
 
         readonly int _layoutResourceId;
-        readonly bool _twoPane;
         object[] _items;
         IMasterDetailCallback _masterDetailCallback;
 
@@ -58,7 +57,6 @@ namespace DalleVan.MasterDetailView
         {
             Context = context;
             _layoutResourceId = layoutResourceId;
-            _twoPane = twoPane;
         }
 
         public abstract Task<object[]> DownloadItems();
@@ -94,7 +92,8 @@ namespace DalleVan.MasterDetailView
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
             View row = convertView ?? LayoutInflater.From(Context).Inflate(_layoutResourceId, parent, false);
-            RowHolderList[position] = DrawViewHolder(CreateViewHolder(position, GetItemAt(position), row), GetItemAt(position));
+            object item = GetItemAt(position);
+            RowHolderList[position] = DrawViewHolder(CreateViewHolder(position, item, row), item);
             return row;
         }
 
