@@ -21,7 +21,13 @@ namespace DraneTix.WebService
 
         static readonly HttpClient _client = new HttpClient();
 
-        public static IRequestListener RequestListener { get; set; }
+        private static IRequestListener _requestListener;
+
+        public static IRequestListener RequestListener
+        {
+            get { return _requestListener; }
+            set { _requestListener = value; }
+        }
 
         public static Task<Response> SendServerRequestAsync(string uri, string jsonBody, string method)
         {

@@ -8,10 +8,21 @@ namespace DraneTix.WebService
     /// </summary>
     public class Response
     {
+        private OperationResult _result;
+        private object _data;
+
         [JsonProperty(PropertyName = "result")]
-        public OperationResult Result { get; internal set; }
+        public OperationResult Result
+        {
+            get { return _result; }
+            internal set { _result = value; }
+        }
 
         [JsonProperty(PropertyName = "data")]
-        public object Data { get; internal set; }
+        public object Data
+        {
+            get { return _data; }
+            internal set { _data = value; }
+        }
     }
 }

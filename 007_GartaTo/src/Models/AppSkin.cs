@@ -8,21 +8,47 @@ namespace GartaTo.Models
     /// </summary>
     public class AppSkin : BaseAppSkin
     {
+        private int _id;
+        private int _brandId;
+        private int _ownerId;
+        private int _adminId;
+        private string _headerLogoUrl;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public int Id { get; set; }
+        public int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
 
         [JsonProperty(PropertyName = "brandId")]
-        public int BrandId { get; set; }
+        public int BrandId
+        {
+            get { return _brandId; }
+            set { _brandId = value; }
+        }
 
         [JsonProperty(PropertyName = "ownerId")]
-        public int OwnerId { get; set; }
+        public int OwnerId
+        {
+            get { return _ownerId; }
+            set { _ownerId = value; }
+        }
 
         [JsonProperty(PropertyName = "adminId")]
-        public int AdminId { get; set; }
+        public int AdminId
+        {
+            get { return _adminId; }
+            set { _adminId = value; }
+        }
 
         [JsonProperty(PropertyName = "hdLogoUrl")]
-        public string HeaderLogoUrl { get; set; }
+        public string HeaderLogoUrl
+        {
+            get { return _headerLogoUrl; }
+            set { _headerLogoUrl = value; }
+        }
 
         public AppSkin() : base()
         {

@@ -4,8 +4,14 @@ namespace GartaTo.Models
 {
     public class BaseBrand
     {
+        private string _name;
+
         [JsonProperty(PropertyName = "name")]
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
 
         public BaseBrand()
         {

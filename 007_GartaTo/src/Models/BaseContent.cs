@@ -8,15 +8,31 @@ namespace GartaTo.Models
     /// </summary>
     public class BaseContent
     {
+        private int _id;
+        private int _contentType;
+        private int _contentView;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public virtual int Id { get; set; }
+        public virtual int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
 
         [JsonProperty(PropertyName = "contentType")]
-        public int ContentType { get; set; }
+        public int ContentType
+        {
+            get { return _contentType; }
+            set { _contentType = value; }
+        }
 
         [JsonProperty(PropertyName = "contentView")]
-        public int ContentView { get; set; }
+        public int ContentView
+        {
+            get { return _contentView; }
+            set { _contentView = value; }
+        }
 
         public BaseContent()
         {

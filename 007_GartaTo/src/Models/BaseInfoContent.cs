@@ -13,47 +13,118 @@ namespace GartaTo.Models
         /// </summary>
         public const int INFO_CONTENT_TYPE = 1;
 
+        private string _addressName;
+        private string _webViewUrl;
+        private string _webViewContent;
+        private string _email;
+        private string _phoneNumber;
+        private float _altitute;
+        private string _attachmentName;
+        private string _attachmentDescription;
+        private double _price;
+        private string _eCommerceUrl;
+        private string _youtubeVideoUrl;
+        private string _youtubeVideoName;
+        private string _videoUrl;
+        private string _audioUrl;
+
         [JsonProperty(PropertyName = "addressName")]
-        public string AddressName { get; set; }
+        public string AddressName
+        {
+            get { return _addressName; }
+            set { _addressName = value; }
+        }
 
         [JsonProperty(PropertyName = "webViewUrl")]
-        public string WebViewUrl { get; set; }
+        public string WebViewUrl
+        {
+            get { return _webViewUrl; }
+            set { _webViewUrl = value; }
+        }
 
         [JsonProperty(PropertyName = "webViewContent")]
-        public string WebViewContent { get; set; }
+        public string WebViewContent
+        {
+            get { return _webViewContent; }
+            set { _webViewContent = value; }
+        }
 
         [JsonProperty(PropertyName = "email")]
-        public string Email { get; set; }
+        public string Email
+        {
+            get { return _email; }
+            set { _email = value; }
+        }
 
         [JsonProperty(PropertyName = "phoneNumber")]
-        public string PhoneNumber { get; set; }
+        public string PhoneNumber
+        {
+            get { return _phoneNumber; }
+            set { _phoneNumber = value; }
+        }
 
         [JsonProperty(PropertyName = "altitute")]
-        public float Altitute { get; set; }
+        public float Altitute
+        {
+            get { return _altitute; }
+            set { _altitute = value; }
+        }
 
         [JsonProperty(PropertyName = "attchmName")]
-        public string AttachmentName { get; set; }
+        public string AttachmentName
+        {
+            get { return _attachmentName; }
+            set { _attachmentName = value; }
+        }
 
         [JsonProperty(PropertyName = "attchmDescription")]
-        public string AttachmentDescription { get; set; }
+        public string AttachmentDescription
+        {
+            get { return _attachmentDescription; }
+            set { _attachmentDescription = value; }
+        }
 
         [JsonProperty(PropertyName = "price")]
-        public double Price { get; set; }
+        public double Price
+        {
+            get { return _price; }
+            set { _price = value; }
+        }
 
         [JsonProperty(PropertyName = "eCommerceUrl")]
-        public string ECommerceUrl { get; set; }
+        public string ECommerceUrl
+        {
+            get { return _eCommerceUrl; }
+            set { _eCommerceUrl = value; }
+        }
 
         [JsonProperty(PropertyName = "youtubeVideoUrl")]
-        public string YoutubeVideoUrl { get; set; }
+        public string YoutubeVideoUrl
+        {
+            get { return _youtubeVideoUrl; }
+            set { _youtubeVideoUrl = value; }
+        }
 
         [JsonProperty(PropertyName = "youtubeVideoName")]
-        public string YoutubeVideoName { get; set; }
+        public string YoutubeVideoName
+        {
+            get { return _youtubeVideoName; }
+            set { _youtubeVideoName = value; }
+        }
 
         [JsonProperty(PropertyName = "videoUrl")]
-        public string VideoUrl { get; set; }
+        public string VideoUrl
+        {
+            get { return _videoUrl; }
+            set { _videoUrl = value; }
+        }
 
         [JsonProperty(PropertyName = "audioUrl")]
-        public string AudioUrl { get; set; }
+        public string AudioUrl
+        {
+            get { return _audioUrl; }
+            set { _audioUrl = value; }
+        }
 
         public BaseInfoContent() : base()
         {

@@ -5,26 +5,62 @@ namespace GartaTo.Models
 {
     public class Content : BaseContent
     {
+        private string _title;
+        private string _description;
+        private string _imageUrl;
+        private int _brandId;
+        private int _ownerId;
+        private int _adminId;
+        private int _skinId;
+
         [JsonProperty(PropertyName = "title")]
-        public string Title { get; set; }
+        public string Title
+        {
+            get { return _title; }
+            set { _title = value; }
+        }
 
         [JsonProperty(PropertyName = "description")]
-        public string Description { get; set; }
+        public string Description
+        {
+            get { return _description; }
+            set { _description = value; }
+        }
 
         [JsonProperty(PropertyName = "imageUrl")]
-        public virtual string ImageUrl { get; set; }
+        public virtual string ImageUrl
+        {
+            get { return _imageUrl; }
+            set { _imageUrl = value; }
+        }
 
         [JsonProperty(PropertyName = "brandId")]
-        public int BrandId { get; set; }
+        public int BrandId
+        {
+            get { return _brandId; }
+            set { _brandId = value; }
+        }
 
         [JsonProperty(PropertyName = "ownerId")]
-        public virtual int OwnerId { get; set; }
+        public virtual int OwnerId
+        {
+            get { return _ownerId; }
+            set { _ownerId = value; }
+        }
 
         [JsonProperty(PropertyName = "adminId")]
-        public virtual int AdminId { get; set; }
+        public virtual int AdminId
+        {
+            get { return _adminId; }
+            set { _adminId = value; }
+        }
 
         [JsonProperty(PropertyName = "skinId")]
-        public int SkinId { get; set; }
+        public int SkinId
+        {
+            get { return _skinId; }
+            set { _skinId = value; }
+        }
 
         public Content() : base()
         {

@@ -5,8 +5,14 @@ namespace GartaTo.Models
 {
     public class ContentGroup
     {
+        private int _id;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public int Id { get; set; }
+        public int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
     }
 }

@@ -7,7 +7,13 @@ namespace GartaTo.Models
     /// </summary>
     public class DeviceRegistration
     {
+        private string _username;
+
         [JsonProperty(PropertyName = "username")]
-        public string Username { get; set; }
+        public string Username
+        {
+            get { return _username; }
+            set { _username = value; }
+        }
     }
 }

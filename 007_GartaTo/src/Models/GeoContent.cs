@@ -7,11 +7,22 @@ namespace GartaTo.Models
     /// </summary>
     public class GeoContent : Content
     {
+        private float _latitude;
+        private float _longitude;
+
         [JsonProperty(PropertyName = "latitude")]
-        public float Latitude { get; set; }
+        public float Latitude
+        {
+            get { return _latitude; }
+            set { _latitude = value; }
+        }
 
         [JsonProperty(PropertyName = "longitude")]
-        public float Longitude { get; set; }
+        public float Longitude
+        {
+            get { return _longitude; }
+            set { _longitude = value; }
+        }
 
         public GeoContent() : base()
         {

@@ -10,15 +10,31 @@ namespace GartaTo.Models
     /// </summary>
     public class Marker : BaseMarker
     {
+        private int _id;
+        private string _crsId;
+        private DateTime _lastAccessDate;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public int Id { get; set; }
+        public int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
 
         [JsonProperty(PropertyName = "crsId")]
-        public string CrsId { get; set; }
+        public string CrsId
+        {
+            get { return _crsId; }
+            set { _crsId = value; }
+        }
 
         [JsonIgnore]
-        public DateTime LastAccessDate { get; set; }
+        public DateTime LastAccessDate
+        {
+            get { return _lastAccessDate; }
+            set { _lastAccessDate = value; }
+        }
 
         /// <summary>
         /// The skin of the marker's brand among the given ones, or null.

@@ -9,21 +9,47 @@ namespace GartaTo.Models
     /// </summary>
     public class MarkerPattern
     {
+        private int _id;
+        private int _markerId;
+        private int _patternCode;
+        private int _brandId;
+        private int _linkedContentId;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public int Id { get; set; }
+        public int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
 
         [JsonProperty(PropertyName = "markerId")]
-        public int MarkerId { get; set; }
+        public int MarkerId
+        {
+            get { return _markerId; }
+            set { _markerId = value; }
+        }
 
         [JsonProperty(PropertyName = "patternCode")]
-        public int PatternCode { get; set; }
+        public int PatternCode
+        {
+            get { return _patternCode; }
+            set { _patternCode = value; }
+        }
 
         [JsonProperty(PropertyName = "brandId")]
-        public int BrandId { get; set; }
+        public int BrandId
+        {
+            get { return _brandId; }
+            set { _brandId = value; }
+        }
 
         [JsonProperty(PropertyName = "linkedContentId")]
-        public int LinkedContentId { get; set; }
+        public int LinkedContentId
+        {
+            get { return _linkedContentId; }
+            set { _linkedContentId = value; }
+        }
 
         /// <summary>
         /// The skin of the pattern's brand among the given ones, or null.

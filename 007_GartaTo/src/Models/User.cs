@@ -8,18 +8,35 @@ namespace GartaTo.Models
     /// </summary>
     public class User
     {
+        private int _id;
+        private string _username;
+
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
-        public int Id { get; set; }
+        public int Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
 
         [JsonProperty(PropertyName = "username")]
-        public string Username { get; set; }
+        public string Username
+        {
+            get { return _username; }
+            set { _username = value; }
+        }
 
         public class Account
         {
+            private string _id;
+
             [PrimaryKey]
             [JsonProperty(PropertyName = "id")]
-            public string Id { get; set; }
+            public string Id
+            {
+                get { return _id; }
+                set { _id = value; }
+            }
         }
     }
 }

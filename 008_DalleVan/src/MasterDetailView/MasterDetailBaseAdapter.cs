@@ -14,9 +14,20 @@ namespace DalleVan.MasterDetailView
     {
         public class BaseViewHolder
         {
-            public int Position { get; set; }
+            private int _position;
+            private object _dataItem;
 
-            public object DataItem { get; set; }
+            public int Position
+            {
+                get { return _position; }
+                set { _position = value; }
+            }
+
+            public object DataItem
+            {
+                get { return _dataItem; }
+                set { _dataItem = value; }
+            }
 
             public BaseViewHolder(int position, object dataItem)
             {
@@ -28,12 +39,27 @@ namespace DalleVan.MasterDetailView
         readonly int _layoutResourceId;
         object[] _items;
         IMasterDetailCallback _masterDetailCallback;
+        private Context _context;
+        private BaseViewHolder[] _rowHolderList = new BaseViewHolder[0];
+        private bool _listViewScrolled;
 
-        public Context Context { get; private set; }
+        public Context Context
+        {
+            get { return _context; }
+            private set { _context = value; }
+        }
 
-        public BaseViewHolder[] RowHolderList { get; private set; } = new BaseViewHolder[0];
+        public BaseViewHolder[] RowHolderList
+        {
+            get { return _rowHolderList; }
+            private set { _rowHolderList = value; }
+        }
 
-        public bool ListViewScrolled { get; set; }
+        public bool ListViewScrolled
+        {
+            get { return _listViewScrolled; }
+            set { _listViewScrolled = value; }
+        }
 
         /// <summary>
         /// Setting the items starts a new holder list of the same length.
