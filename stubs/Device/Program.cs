@@ -2,8 +2,10 @@
 // (Android.StandIn.AndroidDevice) with the AR SDK's Java side (stubs/ArSdk), prints the screen as
 // text after each step and reads the inputs from standard input, one command a line, until quit or
 // the end of input:
-//   tap <id>   back   marker <id>   sensor <accel|magnetic> x y z   deny|grant <permission>
-//   screen   wait <ms>   quit
+//   tap <id or map marker title>   swipe <pager id> left|right   end (the playing videos)   back
+//   marker <id>   sensor <accel|magnetic> x y z   deny|grant <permission>   screen   wait <ms>   quit
+// Before launch: ANDROID_DENY, permissions refused from the start (e.g. camera,read_external_storage);
+// ANDROID_GLES_VERSION, the OpenGL ES version the device reports (3.0 by default).
 // The AR licence is not granted here: the licence check stays in force.
 using System;
 using System.Collections.Generic;
@@ -22,7 +24,8 @@ AndroidDevice.DataFolder = data;
 Environment.SetEnvironmentVariable ("HOME", Path.Combine (data, "home"));
 Directory.CreateDirectory (Path.Combine (data, "home", "Documents"));
 
-var denied = new HashSet<string> ();
+static string Permission (string name) => name.Contains ('.') ? name : "android.permission." + name.ToUpperInvariant ();
+var denied = new HashSet<string> ((Environment.GetEnvironmentVariable ("ANDROID_DENY") ?? "").Split (',', StringSplitOptions.RemoveEmptyEntries).Select (Permission));
 AndroidDevice.PermissionAnswer = p => !denied.Contains (p);
 
 ArSdk.ArSdkStandIn.Install ();
@@ -34,11 +37,18 @@ for (string line; (line = Console.ReadLine ()) != null;) {
 	if (w.Length == 0)
 		continue;
 	string arg = w.Length > 1 ? w [1] : "";
-	string permission = arg.Contains ('.') ? arg : "android.permission." + arg.ToUpperInvariant ();
+	string permission = Permission (arg);
 	switch (w [0]) {
 	case "quit": return;
 	case "screen": break;
-	case "tap": if (!AndroidDevice.Tap (arg)) Console.WriteLine ("(nothing to tap: " + arg + ")"); break;
+	case "tap": // the rest of the line: a marker's title may hold spaces
+		arg = line.Trim ().Substring (3).Trim ();
+		if (!AndroidDevice.Tap (arg)) Console.WriteLine ("(nothing to tap: " + arg + ")");
+		break;
+	case "swipe" when w.Length == 3 && (w [2] == "left" || w [2] == "right"):
+		if (!AndroidDevice.Swipe (arg, w [2] == "left")) Console.WriteLine ("(no page that way: " + arg + ")");
+		break;
+	case "end": if (!AndroidDevice.EndVideos ()) Console.WriteLine ("(no video playing)"); break;
 	case "back": AndroidDevice.Back (); break;
 	case "marker": AndroidDevice.ShowToCamera (arg); break;
 	case "wait": Thread.Sleep (int.Parse (arg)); break;
@@ -53,7 +63,7 @@ for (string line; (line = Console.ReadLine ()) != null;) {
 			AndroidDevice.GrantedPermissions.Remove (permission);
 		break;
 	default:
-		Console.WriteLine ("commands: tap <id> | back | marker <id> | sensor <accel|magnetic> x y z | deny|grant <permission> | screen | wait <ms> | quit");
+		Console.WriteLine ("commands: tap <id or marker title> | swipe <id> left|right | end | back | marker <id> | sensor <accel|magnetic> x y z | deny|grant <permission> | screen | wait <ms> | quit");
 		continue;
 	}
 	AndroidDevice.RunUntilIdle ();

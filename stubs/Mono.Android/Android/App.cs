@@ -413,6 +413,6 @@ namespace Android.Content.PM
 	[Register ("android/content/pm/ConfigurationInfo", DoNotGenerateAcw = true)]
 	public class ConfigurationInfo : Java.Lang.Object
 	{
-		public string GlEsVersion => "3.0";
+		public string GlEsVersion => Android.StandIn.AndroidDevice.GlEsVersion;
 	}
 }

@@ -48,6 +48,9 @@ namespace Android.StandIn
 		public static Func<string, bool> PermissionAnswer { get; set; } = p => true;
 		public static HashSet<string> GrantedPermissions { get; } = new HashSet<string> ();
 
+		/// <summary>The OpenGL ES version the device reports (env ANDROID_GLES_VERSION, else "3.0").</summary>
+		public static string GlEsVersion { get; set; } = System.Environment.GetEnvironmentVariable ("ANDROID_GLES_VERSION") ?? "3.0";
+
 		/// <summary>Activities, bottom first; the last one is in front.</summary>
 		public static List<Activity> Activities { get; } = new List<Activity> ();
 		public static Activity CurrentActivity { get { lock (gate) return Activities.LastOrDefault (); } }
@@ -196,8 +199,11 @@ namespace Android.StandIn
 			var front = CurrentActivity;
 			s.AppendLine (front == null ? "(no activity)" : front.GetType ().Name);
 			if (front != null) {
-				foreach (var v in Visible (front.Window.DecorView).Skip (1))
+				foreach (var v in Visible (front.Window.DecorView).Skip (1)) {
 					s.Append (' ', 2 * v.Depth).AppendLine (Describe (v.View));
+					foreach (var m in MapMarkers (v.View))
+						s.Append (' ', 2 * v.Depth + 2).AppendLine ($"marker \"{m.Title}\" {m.Position}");
+				}
 				foreach (var i in MenuItems (front))
 					s.AppendLine ($"  menu #{IdName (i.ItemId)} \"{i.Title}\"");
 			}
@@ -213,7 +219,8 @@ namespace Android.StandIn
 		});
 
 		/// <summary>Taps what has that id name: a button of the open dialog (button1, button2), the toolbar's navigation
-		/// button (home), a visible view of the front activity, or a menu item. False when there is none or it does nothing.</summary>
+		/// button (home), a visible view of the front activity, a menu item, or a shown map's marker of that title
+		/// (its click listener hears it). False when there is none, it does nothing or it throws.</summary>
 		public static bool Tap (string idName)
 		{
 			bool done = Run (() => {
@@ -232,17 +239,41 @@ namespace Android.StandIn
 					}
 					if (views.FirstOrDefault (v => IdName (v.Id) == idName) is Views.View view)
 						return view.PerformClick ();
-					return MenuItems (front).FirstOrDefault (i => IdName (i.ItemId) == idName) is Views.MenuItem item && front.OnOptionsItemSelected (item);
+					if (MenuItems (front).FirstOrDefault (i => IdName (i.ItemId) == idName) is Views.MenuItem item)
+						return front.OnOptionsItemSelected (item);
+					return views.Select (v => (Map: (v as Gms.Maps.MapView)?.Map, Marker: MapMarkers (v).FirstOrDefault (m => m.Title == idName)))
+						.FirstOrDefault (m => m.Marker != null) is var (map, marker) && map != null && map.TapMarker (marker);
 				} catch (Exception e) {
 					lock (Crashes)
 						Crashes.Add (e);
 					Console.Error.WriteLine ("[android stand-in] uncaught on the UI thread: " + e);
-					return true;
+					return false;
 				}
 			});
 			RunUntilIdle ();
 			return done;
 		}
+
+		/// <summary>Swipes the shown pager of that id name to its next page (towards the left) or the previous one; its listeners hear it.</summary>
+		public static bool Swipe (string idName, bool toNext) => Run (() => {
+			if (CurrentActivity is not Activity front
+				|| Visible (front.Window.DecorView).Select (v => v.View).OfType<AndroidX.ViewPager.Widget.ViewPager> ().FirstOrDefault (p => IdName (p.Id) == idName) is not { } pager)
+				return false;
+			int page = pager.CurrentItem;
+			pager.CurrentItem = page + (toNext ? 1 : -1);
+			return pager.CurrentItem != page;
+		});
+
+		/// <summary>Plays the shown videos that are playing to their end; false when none plays.</summary>
+		public static bool EndVideos () => Run (() => {
+			var playing = CurrentActivity is Activity front
+				? Visible (front.Window.DecorView).Select (v => v.View).OfType<Widget.VideoView> ().Where (v => v.IsPlaying).ToList () : new List<Widget.VideoView> ();
+			playing.ForEach (v => v.Complete ());
+			return playing.Count > 0;
+		});
+
+		static IEnumerable<Gms.Maps.Model.Marker> MapMarkers (Views.View v)
+			=> (v as Gms.Maps.MapView)?.Map?.Markers.ToList () ?? Enumerable.Empty<Gms.Maps.Model.Marker> ();
 
 		static List<T> Snapshot<T> (List<T> list) { lock (list) return list.ToList (); }
 

@@ -6,7 +6,9 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.StandIn;
+using ArSdk;
 using DalleVan.Server;
+using DalleVan.Tests.Server;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
 
@@ -50,6 +52,14 @@ namespace DalleVan.Tests.App
                 Assert.True(AndroidDevice.WaitUntil(() => AndroidDevice.Screen().StartsWith("SwipeActivity"), 30000), AndroidDevice.Screen());
                 string tutorial = AndroidDevice.Screen();
                 Assert.Contains("ImageView #ball1 image=@drawable/ball_selected", tutorial);
+                // The dots follow the pages swiped through, there and back.
+                foreach (var (toNext, ball) in new[] { (true, 2), (true, 3), (false, 2), (false, 1) })
+                {
+                    Assert.True(AndroidDevice.Swipe("swipeViewPager", toNext));
+                    string page = AndroidDevice.Screen();
+                    Assert.Contains($"ImageView #ball{ball} image=@drawable/ball_selected", page);
+                    Assert.Equal(2, page.Split("image=@drawable/ball_press").Length - 1);
+                }
                 Assert.Contains("ImageView #checkImg image=@drawable/check_select", tutorial);
                 Assert.Contains("Button #btn_skip \"Skip\"", tutorial);
 
@@ -74,6 +84,40 @@ namespace DalleVan.Tests.App
                 await server.DisposeAsync();
                 Environment.SetEnvironmentVariable("DALLEVAN_SERVICE_URL", service);
                 Environment.SetEnvironmentVariable("HOME", home);
+            }
+        }
+
+        [Fact]
+        public void TheSplashClosesOnGraphicsBelowGlEs3AndOnARefusedPermissionWithoutSyncing()
+        {
+            AndroidDevice.DataFolder = Path.Combine(Path.GetTempPath(), "dallevan-refused-" + Guid.NewGuid().ToString("N"));
+            string service = Environment.GetEnvironmentVariable("DALLEVAN_SERVICE_URL");
+            using var server = new TestServer();
+            Environment.SetEnvironmentVariable("DALLEVAN_SERVICE_URL", server.BaseUri);
+            ArSdkStandIn.Install();
+            CloseApp();
+            try
+            {
+                AndroidDevice.GlEsVersion = "2.0";
+                AndroidDevice.Launch(typeof(SplashScreen).Assembly);
+                Assert.Equal("(no activity)\ntoast \"Device non supportato per la realtà aumentata\"\n", AndroidDevice.Screen().ReplaceLineEndings("\n"));
+                AndroidDevice.Run(() => AndroidDevice.Toasts.Clear());
+
+                AndroidDevice.GlEsVersion = "3.0";
+                AndroidDevice.Run(() => AndroidDevice.GrantedPermissions.Remove(Android.Manifest.Permission.Camera));
+                AndroidDevice.PermissionAnswer = p => p != Android.Manifest.Permission.Camera;
+                AndroidDevice.Launch(typeof(SplashScreen).Assembly);
+                Thread.Sleep(1000);
+                Assert.Equal("(no activity)\n", AndroidDevice.Screen().ReplaceLineEndings("\n"));
+                Assert.Null(MarkerStore.Find("crs-1"));
+                Assert.False(Directory.Exists(Path.Combine(AndroidDevice.DataFolder, "sdcard", "Android")));
+            }
+            finally
+            {
+                AndroidDevice.GlEsVersion = "3.0";
+                AndroidDevice.PermissionAnswer = p => true;
+                AndroidDevice.Run(() => AndroidDevice.GrantedPermissions.Add(Android.Manifest.Permission.Camera));
+                Environment.SetEnvironmentVariable("DALLEVAN_SERVICE_URL", service);
             }
         }
 
