@@ -491,7 +491,7 @@ namespace DalleVan
                 {
                     if (RenderingNativeWrapper.HasSceneAnimationEnded(0))
                     {
-                        return false;
+                        return true;
                     }
 					else
 					{

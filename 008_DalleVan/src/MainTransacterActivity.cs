@@ -746,6 +746,7 @@ namespace DalleVan
             });
             // These fields are assigned right away, before the content view has finished building.
             _contentToShow = contentToShow;
+            _contentId = contentToShow.Id;
             _loadSkin = loadSkin;
             _markerId = markerId;
         }
@@ -844,7 +845,7 @@ namespace DalleVan
 
         }
 
-        /// <summary>Called by ModalView when the container layout is shown.</summary>
+        /// <summary>Called by ShowContentView when the container layout is shown.</summary>
         public void OnShow(Java.Lang.Object p0, RelativeLayout p1)
         {
             if (_modalViewContainer == null)
@@ -912,7 +913,7 @@ namespace DalleVan
                 if (!(contentToShow is InfoContent))
                 {
                     // For ContentType 1, the linked info content is fetched from the remote
-                    // source, and it replaces the content being shown.
+                    // source first, else the local copy, and it replaces the content being shown.
                     if (contentToShow.ContentType == 1)
                     {
                         //Load the linked info content

@@ -179,7 +179,7 @@ namespace DalleVan
         {
             try
             {
-                // Always asks for remote data; a null result or a Java exception both yield null.
+                // Asks for remote data first, else the local copy; a null result or a Java exception both yield null.
                 _infoContentDataList = await Provider.GetDataProvider(Activity.ApplicationContext).GetInfoContentsData(new DataProvider.InfoContentsDataFilters(3, 0, false, DataProvider.DataSearchMode.FirstOnline));
                 if (_infoContentDataList != null)
                 {

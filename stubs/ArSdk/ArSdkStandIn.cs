@@ -67,7 +67,7 @@ namespace ArSdk
 
 		internal static void Stop (RecognitionFragmentSide fragment) => Interlocked.CompareExchange (ref running, null, fragment);
 
-		/// <summary>The camera sees a marker id: a synced marker is reported found, any other id not found, on the UI thread.</summary>
+		/// <summary>The camera sees a marker id: a synced marker is reported found (its scene animation starts), any other id not found, on the UI thread.</summary>
 		internal static void Seen (string markerId)
 		{
 			var listener = running?.Listener;
@@ -77,8 +77,10 @@ namespace ArSdk
 			AndroidDevice.Post (() => {
 				if (marker == null)
 					JavaSide.Call (listener, "markerNotFound");
-				else
+				else {
+					RenderingNativeWrapperSide.PlayScene ();
 					JavaSide.Call (listener, "markerFound", JavaSide.New (MarkerSide.FoundMarker, marker.MarkerUniqueId, marker.MarkerCustomData));
+				}
 			});
 		}
 	}

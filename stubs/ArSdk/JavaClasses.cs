@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
@@ -97,7 +98,7 @@ namespace ArSdk
 			RecognitionEngine.Stop (this);
 		}
 
-		public View onCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		public virtual View onCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 			=> new FrameLayout (container?.Context ?? Application.Context);
 
 		public void onDestroy () => stopRecognition ();
@@ -146,7 +147,12 @@ namespace ArSdk
 		public static int ForcedVideoAngle { get; private set; }
 
 		public static void EnableFloatingVideo (bool a, bool b) => FloatingVideo = (a, b);
-		public static bool HasSceneAnimationEnded (int scene) => true;
+		static long sceneEnd;
+
+		/// <summary>The found marker's scene animation starts: it plays for six seconds.</summary>
+		internal static void PlayScene () => Interlocked.Exchange (ref sceneEnd, System.Environment.TickCount64 + 6000);
+
+		public static bool HasSceneAnimationEnded (int scene) => System.Environment.TickCount64 >= Interlocked.Read (ref sceneEnd);
 		public static void ForceVideoAngle (int angle) => ForcedVideoAngle = angle;
 	}
 
@@ -181,12 +187,31 @@ namespace ArSdk
 
 	// ---- com/teltador/ar/geo ----
 
-	/// <summary>com/teltador/ar/geo/GeoFragment: a camera view holding its geo elements.</summary>
+	/// <summary>com/teltador/ar/geo/GeoFragment: a camera view holding its geo elements, each shown by its name.</summary>
 	sealed class GeoFragmentSide : RecognitionFragmentSide
 	{
+		FrameLayout view;
 		public List<object> GeoElements { get; private set; } = new List<object> ();
 
-		public void setGeoElements (object elements) => GeoElements = ((IEnumerable) elements)?.Cast<object> ().ToList () ?? new List<object> ();
+		public void setGeoElements (object elements)
+		{
+			GeoElements = ((IEnumerable) elements)?.Cast<object> ().ToList () ?? new List<object> ();
+			ShowElements ();
+		}
+
+		public override View onCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			view = (FrameLayout) base.onCreateView (inflater, container, savedInstanceState);
+			ShowElements ();
+			return view;
+		}
+
+		void ShowElements ()
+		{
+			view?.RemoveAllViews ();
+			foreach (var element in GeoElements.OfType<GeoElementSide> ())
+				view?.AddView (new TextView (view.Context) { Text = element.Name });
+		}
 	}
 
 	/// <summary>com/teltador/ar/geo/GeoElement: location, id and name as given.</summary>

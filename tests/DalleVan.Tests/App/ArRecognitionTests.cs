@@ -24,6 +24,8 @@ namespace DalleVan.Tests.App
         public readonly MainTransacterActivity Main;
         public readonly AppRecognitionFragment Fragment;
         public readonly DateTime MarkersUpdated = DateTime.UtcNow;
+        /// <summary>Where content 1's attachment is served (a free loopback port; the test listens there).</summary>
+        public readonly string Docs = "http://127.0.0.1:" + TestDevice.ClosedPort() + "/docs/";
 
         public ArApp()
         {
@@ -36,6 +38,8 @@ namespace DalleVan.Tests.App
             // so the service's markers are made newer than any copy it holds: the splash syncs them.
             _server = new TestServer();
             _server.Data.Markers.ForEach(m => m.Info.UpdateDate = MarkersUpdated);
+            _server.Data.Contents.Find(c => c.Content.Id == 1).Content.AttachmentUrl = Docs + "guida.pdf";
+            _server.Data.Contents.Find(c => c.Content.Id == 4).Content.ImageUrl = "http://127.0.0.1:" + TestDevice.ClosedPort() + "/media/colosseo.jpg";
             Environment.SetEnvironmentVariable("DALLEVAN_SERVICE_URL", _server.BaseUri);
             ArSdkStandIn.Install();
             RecognitionEngine.RevokeLicence();

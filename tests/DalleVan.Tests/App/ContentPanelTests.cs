@@ -42,7 +42,7 @@ namespace DalleVan.Tests.App
             if (!shows())
             {
                 RecognitionEngine.GrantLicenceForTest();
-                AndroidDevice.Run(() => app.Fragment.StartRecognition(false));
+                AndroidDevice.Run(() => app.Main.FragmentManager.Fragments.OfType<AppRecognitionFragment>().Single().StartRecognition(false));
                 AndroidDevice.ShowToCamera(crsId);
                 Assert.True(AndroidDevice.WaitUntil(shows, 15000), crsId + " did not open its panel");
             }
@@ -122,7 +122,7 @@ namespace DalleVan.Tests.App
                 File.Delete(cached);
             byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 guida");
             using var http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:18093/docs/");
+            http.Prefixes.Add(_app.Docs);
             http.Start();
             var served = Task.Run(async () =>
             {
@@ -212,6 +212,9 @@ namespace DalleVan.Tests.App
             Assert.True(AndroidDevice.Tap("contact_address_layout"));
             Assert.True(AndroidDevice.WaitUntil(() => AndroidDevice.CurrentActivity is AppGeoActivity));
             Assert.Single(AndroidDevice.Run(() => AndroidDevice.CurrentActivity.FragmentManager.Fragments.OfType<AppGeoFragment>()));
+            string geo = AndroidDevice.Screen();
+            foreach (var name in new[] { "Northwind Headquarters", "Parco ferrari", "Campo atletica", "Burger King" })
+                Assert.Contains($"TextView \"{name}\"", geo);
             AndroidDevice.Back();
             Assert.True(AndroidDevice.WaitUntil(() => AndroidDevice.CurrentActivity == _app.Main));
         }

@@ -8,6 +8,7 @@ using Android.Hardware;
 using Android.StandIn;
 using Android.Widget;
 using ArSdk;
+using DalleVan.ModalViewLayouts;
 using Xunit;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -94,6 +95,30 @@ namespace DalleVan.Tests.App
 
             Assert.True(AndroidDevice.Run(() => map.TapMarker(torre)));
             Assert.True(AndroidDevice.WaitUntil(() => _app.PanelShows("Torre")));
+        }
+
+        [Fact]
+        public void LikeOpensTheRedirectPageOfTheShownContentOneAndNothingForAnother()
+        {
+            Intent[] Like()
+            {
+                int before = AndroidDevice.SentIntents.Count;
+                AndroidDevice.Tap("thumbsUp");
+                lock (AndroidDevice.SentIntents)
+                    return AndroidDevice.SentIntents.Skip(before).ToArray();
+            }
+            Go("arView");
+            Assert.True(AndroidDevice.WaitUntil(() => RecognitionEngine.Recognizing));
+            Panel.Show<InfoContentLayout>(_app, "crs-1", Resource.Id.content_title, "Museo");
+            var like = Like().Single();
+            Assert.Equal((Intent.ActionView, "https://ar.contentportal.example/content-redirect.aspx?id=1"), (like.Action, like.Data.ToString()));
+
+            // Torre (content 3) from the map.
+            Go("mapView");
+            Assert.True(AndroidDevice.WaitUntil(() => AndroidDevice.Screen().Contains("marker \"Torre\""), 15000));
+            Assert.True(AndroidDevice.Tap("Torre"));
+            Assert.True(AndroidDevice.WaitUntil(() => _app.PanelShows("Torre")));
+            Assert.Empty(Like());
         }
 
         [Fact]
