@@ -232,7 +232,7 @@ namespace Android.StandIn
 					var front = CurrentActivity;
 					if (front == null)
 						return false;
-					var views = Visible (front.Window.DecorView).Select (v => v.View).ToList ();
+					var views = Shown (front).ToList ();
 					if (idName == "home" && views.OfType<AndroidX.AppCompat.Widget.Toolbar> ().FirstOrDefault (t => t.NavigationClick != null) is var bar && bar != null) {
 						bar.NavigationClick.OnClick (bar);
 						return true;
@@ -241,8 +241,10 @@ namespace Android.StandIn
 						return view.PerformClick ();
 					if (MenuItems (front).FirstOrDefault (i => IdName (i.ItemId) == idName) is Views.MenuItem item)
 						return front.OnOptionsItemSelected (item);
-					return views.Select (v => (Map: (v as Gms.Maps.MapView)?.Map, Marker: MapMarkers (v).FirstOrDefault (m => m.Title == idName)))
-						.FirstOrDefault (m => m.Marker != null) is var (map, marker) && map != null && map.TapMarker (marker);
+					foreach (var map in views.OfType<Gms.Maps.MapView> ().Select (v => v.Map).Where (m => m != null))
+						if (map.Markers.FirstOrDefault (m => m.Title == idName) is Gms.Maps.Model.Marker marker)
+							return map.TapMarker (marker);
+					return false;
 				} catch (Exception e) {
 					lock (Crashes)
 						Crashes.Add (e);
@@ -256,8 +258,7 @@ namespace Android.StandIn
 
 		/// <summary>Swipes the shown pager of that id name to its next page (towards the left) or the previous one; its listeners hear it.</summary>
 		public static bool Swipe (string idName, bool toNext) => Run (() => {
-			if (CurrentActivity is not Activity front
-				|| Visible (front.Window.DecorView).Select (v => v.View).OfType<AndroidX.ViewPager.Widget.ViewPager> ().FirstOrDefault (p => IdName (p.Id) == idName) is not { } pager)
+			if (Shown (CurrentActivity).OfType<AndroidX.ViewPager.Widget.ViewPager> ().FirstOrDefault (p => IdName (p.Id) == idName) is not { } pager)
 				return false;
 			int page = pager.CurrentItem;
 			pager.CurrentItem = page + (toNext ? 1 : -1);
@@ -266,11 +267,13 @@ namespace Android.StandIn
 
 		/// <summary>Plays the shown videos that are playing to their end; false when none plays.</summary>
 		public static bool EndVideos () => Run (() => {
-			var playing = CurrentActivity is Activity front
-				? Visible (front.Window.DecorView).Select (v => v.View).OfType<Widget.VideoView> ().Where (v => v.IsPlaying).ToList () : new List<Widget.VideoView> ();
+			var playing = Shown (CurrentActivity).OfType<Widget.VideoView> ().Where (v => v.IsPlaying).ToList ();
 			playing.ForEach (v => v.Complete ());
 			return playing.Count > 0;
 		});
+
+		/// <summary>The activity's visible views (none without an activity).</summary>
+		static IEnumerable<Views.View> Shown (Activity a) => a == null ? Enumerable.Empty<Views.View> () : Visible (a.Window.DecorView).Select (v => v.View);
 
 		static IEnumerable<Gms.Maps.Model.Marker> MapMarkers (Views.View v)
 			=> (v as Gms.Maps.MapView)?.Map?.Markers.ToList () ?? Enumerable.Empty<Gms.Maps.Model.Marker> ();
