@@ -110,8 +110,8 @@ namespace GartaTo.Commons.Data
                     Connection.Execute("ALTER TABLE InfoContent ADD COLUMN GroupId INTEGER");
                     Connection.Execute("ALTER TABLE InfoContent ADD COLUMN SkinId INTEGER");
                     Connection.Execute("ALTER TABLE InfoContent ADD COLUMN ContentView INTEGER");
+                    Connection.Execute("ALTER TABLE FavoriteContent ADD COLUMN Price NUMERIC");
                 }
-                Connection.Execute("ALTER TABLE FavoriteContent ADD COLUMN Price NUMERIC");
             }
             if (oldVersion < 6)
             {

@@ -50,6 +50,20 @@ namespace DalleVan.Tests.Logic
         }
 
         [Fact]
+        public void UpgradesADatabaseWithoutVersion()
+        {
+            using (var device = new TestDevice())
+            {
+                var db = device.GetConnection("gartato.db");
+                db.Execute("CREATE TABLE User (Id integer primary key not null)");
+
+                device.NewDataProvider();
+
+                Assert.Equal(8, db.Get<ILocalStorage.DbInfo>("gartato.db").Version);
+            }
+        }
+
+        [Fact]
         public async Task FavouritesAreSavedReadAndRemoved()
         {
             using (var device = new TestDevice())
