@@ -1,4 +1,7 @@
+using System;
+
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 
 using GartaTo.Models;
 
@@ -130,8 +133,36 @@ namespace GartaTo.DataContracts.App
         private static JsonSerializerSettings _settings = new JsonSerializerSettings()
         {
             // Usato per poter "referenziare" delle interfacce
-            TypeNameHandling = TypeNameHandling.Auto
+            TypeNameHandling = TypeNameHandling.Auto,
+            SerializationBinder = new MarkerTypeBinder()
         };
+
+        // Accetta solo i tipi dell'applicazione (e le collezioni generiche di tali tipi)
+        private sealed class MarkerTypeBinder : DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = base.BindToType(assemblyName, typeName);
+                if (!IsAllowed(type))
+                    throw new JsonSerializationException("Tipo non consentito: " + typeName);
+                return type;
+            }
+
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    foreach (Type arg in type.GetGenericArguments())
+                        if (!IsAllowed(arg))
+                            return false;
+                    if (type.Namespace == "System.Collections.Generic")
+                        return true;
+                }
+                return type.Namespace != null && (type.Namespace == "GartaTo" || type.Namespace.StartsWith("GartaTo."));
+            }
+        }
         #endregion
     }
 
