@@ -195,7 +195,7 @@ namespace GartaTo.Models
 				{
 					this._genres = new string[0];
 				}else{
-					this._genres = this._genresList.Split(new Char [] {',' }, StringSplitOptions.RemoveEmptyEntries);
+					this._genres = Array.ConvertAll(this._genresList.Split(new Char [] {',' }, StringSplitOptions.RemoveEmptyEntries), g => g.Trim());
 				}
 			}
 		}
@@ -221,8 +221,9 @@ namespace GartaTo.Models
 			this._reviewsRating = documentReviewsRating;
 			this._authorId = authorId;
 			this._authorName = authorName;
-			// This assigns the field directly, so GenresList is not filled from the constructor.
-			this._genres = genres;
+			this.SlideShowImages = slideShowImages;
+			// This assigns through the property, so GenresList is filled from the constructor.
+			this.Genres = genres;
 		}
 	}
 

@@ -117,6 +117,8 @@ namespace DalleVan.Tests.Logic
                 Assert.Equal(11, one.AuthorId);
                 Assert.Equal("http://attachment", one.AttachmentUrl);
                 Assert.Equal(4.5, one.ReviewsRating);
+                Assert.Equal(new[] { "Rock", "Jazz" }, one.Genres);
+                Assert.Equal(new[] { "a.jpg", "b.jpg" }, one.SlideShowImages);
             }
         }
 
