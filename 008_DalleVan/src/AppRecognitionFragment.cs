@@ -381,6 +381,7 @@ namespace DalleVan
         public override void OnPause()
         {
             base.OnPause();
+            Activity.UnregisterReceiver(_networkReceiver);
 
             if (_view.Parent != null)
             {
@@ -393,6 +394,7 @@ namespace DalleVan
         public override void OnResume()
         {
             base.OnResume();
+            Activity.RegisterReceiver(_networkReceiver, new IntentFilter(ConnectivityManager.ConnectivityAction));
             if (_view.Parent == null)
             {
                 ((ViewGroup)View.Parent).AddView(_view);

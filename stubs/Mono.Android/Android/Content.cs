@@ -47,6 +47,36 @@ namespace Android.Content
 		public TypedArray ObtainStyledAttributes (IAttributeSet set, int[] attrs) => new TypedArray (set as Views.XmlAttributes, attrs);
 
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Open (name);
+
+		static readonly HashSet<BroadcastReceiver> receivers = new HashSet<BroadcastReceiver> ();
+
+		/// <summary>The connectivity broadcast is sticky: a receiver registered for it hears the current state at once.</summary>
+		public Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			receivers.Add (receiver);
+			if (!filter.HasAction (Net.ConnectivityManager.ConnectivityAction))
+				return null;
+			var sticky = new Intent (Net.ConnectivityManager.ConnectivityAction);
+			AndroidDevice.Post (() => {
+				if (receivers.Contains (receiver))
+					receiver.OnReceive (this, sticky);
+			});
+			return sticky;
+		}
+
+		public void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			if (!receivers.Remove (receiver))
+				throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
+		}
+	}
+
+	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
+	public class IntentFilter : Java.Lang.Object
+	{
+		readonly string action;
+		public IntentFilter (string action) { this.action = action; }
+		public bool HasAction (string action) => this.action == action;
 	}
 
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]

@@ -412,6 +412,7 @@ namespace Android.Net
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
 	public class ConnectivityManager : Java.Lang.Object
 	{
+		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
 		public NetworkInfo ActiveNetworkInfo => new NetworkInfo ();
 	}
 
