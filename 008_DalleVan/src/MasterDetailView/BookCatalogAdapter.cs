@@ -165,34 +165,40 @@ namespace DalleVan.MasterDetailView
 
             var bookViewHolder = (ViewHolder)viewHolder;
 
-            // Each field is hidden when empty, but never made visible again here, so a reused row
-            // can keep a view hidden from an earlier item.
+            // Each field is made visible first and hidden when empty, so a reused row does not
+            // keep a view hidden from an earlier item.
+            bookViewHolder.ContentTitle.Visibility = ViewStates.Visible;
             if (!string.IsNullOrEmpty(contentData.Content.Title))
                 bookViewHolder.ContentTitle.Text = contentData.Content.Title;
             else
                 bookViewHolder.ContentTitle.Visibility = ViewStates.Gone;
 
+            bookViewHolder.ReviewPreview.Visibility = ViewStates.Visible;
             if (!string.IsNullOrEmpty(contentData.Content.Description))
                 bookViewHolder.ReviewPreview.Text = contentData.Content.Description;
             else
                 bookViewHolder.ReviewPreview.Visibility = ViewStates.Gone;
 
+            bookViewHolder.Author.Visibility = ViewStates.Visible;
             if (!string.IsNullOrEmpty(contentData.Content.AuthorName))
                 bookViewHolder.Author.Text = contentData.Content.AuthorName;
             else
                 bookViewHolder.Author.Visibility = ViewStates.Gone;
 
+            bookViewHolder.Series.Visibility = ViewStates.Visible;
             if (!string.IsNullOrEmpty(contentData.Content.GenresList))
                 bookViewHolder.Series.Text = contentData.Content.GenresList;
             else
                 bookViewHolder.Series.Visibility = ViewStates.Gone;
 
             // A rating or price of zero or less hides that view instead of showing 0.
+            bookViewHolder.Vote.Visibility = ViewStates.Visible;
             if (contentData.Content.ReviewsRating > 0)
                 bookViewHolder.Vote.Text = contentData.Content.ReviewsRating.ToString();
             else
                 bookViewHolder.Vote.Visibility = ViewStates.Gone;
 
+            bookViewHolder.Price.Visibility = ViewStates.Visible;
             if (contentData.Content.Price > 0)
                 bookViewHolder.Price.Text = (contentData.Content.Price.ToString() + " €");
             else
@@ -214,11 +220,14 @@ namespace DalleVan.MasterDetailView
         {
             if (!string.IsNullOrEmpty(contentData.Content.ImageUrl))
             {
+                bookViewHolder.RowImageView.Tag = contentData.Content.ImageUrl;
                 var download = DownloadImage(contentData.Content.ImageUrl, contentData.Content.Id);
-                // The continuation writes to the holder captured now; if the row has since been
-                // reused for another book, the late image lands on that row.
+                // The continuation writes to the holder captured now, only if the row has not
+                // since been reused for another image.
                 download.GetAwaiter().OnCompleted(() =>
                 {
+                    if (bookViewHolder.RowImageView.Tag?.ToString() != contentData.Content.ImageUrl)
+                        return;
                     // download.Result is read only inside the completion callback, so it does not
                     // block.
                     bookViewHolder.RowImageView.SetImageBitmap(download.Result);
