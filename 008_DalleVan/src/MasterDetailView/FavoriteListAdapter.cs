@@ -112,25 +112,34 @@ namespace DalleVan.MasterDetailView
             
             var notificationViewHolder = (ViewHolder)viewHolder;
 
-            // Empty text hides the view, and nothing here shows it again, so a reused row can keep
+            // Empty text hides the view, and text shows it again, since a reused row can have
             // a view hidden from an earlier item.
             if (!string.IsNullOrEmpty(contentData.Title))
+            {
                 notificationViewHolder.EventTitle.Text = contentData.Title;
+                notificationViewHolder.EventTitle.Visibility = ViewStates.Visible;
+            }
             else
                 notificationViewHolder.EventTitle.Visibility = ViewStates.Gone;
 
             if (!string.IsNullOrEmpty(contentData.Description))
+            {
                 notificationViewHolder.EventText.Text = contentData.Description;
+                notificationViewHolder.EventText.Visibility = ViewStates.Visible;
+            }
             else
                 notificationViewHolder.EventText.Visibility = ViewStates.Gone;
 
             if (!string.IsNullOrEmpty(contentData.ImageUrl))
             {
+                notificationViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
                 var download = DownloadImage(contentData.ImageUrl, contentData.Id);
                 // The continuation writes to the holder captured now; if the row has since been
-                // reused, the late image lands on another row.
+                // reused for another image, the late image is dropped.
                 download.GetAwaiter().OnCompleted(() =>
                 {
+                    if (notificationViewHolder.NotificationImageView.Tag?.ToString() != contentData.ImageUrl)
+                        return;
                     notificationViewHolder.NotificationImageView.SetImageBitmap(download.Result);
                     notificationViewHolder.NotificationImageView.Visibility = ViewStates.Visible;
                     notificationViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
