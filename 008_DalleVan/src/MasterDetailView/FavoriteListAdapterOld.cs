@@ -81,22 +81,31 @@ namespace DalleVan.MasterDetailView
 
         protected override DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder DrawViewHolder(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder viewHolder, object item)
         {
-            // Each field that is null, empty or not positive hides its view. Nothing here sets a
-            // view back to Visible, so a recycled row that once hid a field keeps it hidden.
+            // Each field that is null, empty or not positive hides its view. A field with a value
+            // sets its view back to Visible, so a recycled row shows it again.
             var date = (FavoriteContent)item;
             var docViewHolder = (ViewHolder)viewHolder;
             if (!string.IsNullOrEmpty(date.Title))
+            {
                 docViewHolder.ContentTitle.Text = date.Title;
+                docViewHolder.ContentTitle.Visibility = ViewStates.Visible;
+            }
             else
                 docViewHolder.ContentTitle.Visibility = ViewStates.Gone;
             if (!string.IsNullOrEmpty(date.Description))
+            {
                 docViewHolder.ReviewPreview.Text = date.Description;
+                docViewHolder.ReviewPreview.Visibility = ViewStates.Visible;
+            }
             else
                 docViewHolder.ReviewPreview.Visibility = ViewStates.Gone;
             // The price is shown as the number followed by a euro sign, e.g. 12.5 becomes "12.5
             // €".
             if (date.Price > 0)
+            {
                 docViewHolder.Price.Text = date.Price+" €";
+                docViewHolder.Price.Visibility = ViewStates.Visible;
+            }
             else
                 docViewHolder.Price.Visibility = ViewStates.Gone;
 
@@ -118,13 +127,16 @@ namespace DalleVan.MasterDetailView
             {
                 // The download is keyed by the content id as well as the url and passed to
                 // DownloadImage.
+                bookViewHolder.RowImageView.Tag = contentData.ImageUrl;
                 Task<Bitmap> bitmap = DownloadImage(contentData.ImageUrl, contentData.Id);
                     
                     // The continuation runs when the download finishes, by which time the holder
-                    // may be showing a different row. The Tag records which url the bitmap came
-                    // from.
+                    // may be showing a different row. The Tag records which url the bitmap is
+                    // for, and a late bitmap for another url is dropped.
                     bitmap.GetAwaiter().OnCompleted(() =>
                     {
+                        if (bookViewHolder.RowImageView.Tag?.ToString() != contentData.ImageUrl)
+                            return;
                         // Result rethrows here if the download failed.
                         bookViewHolder.RowImageView.SetImageBitmap(bitmap.Result);
                         bookViewHolder.RowImageView.Visibility = ViewStates.Visible;
