@@ -118,6 +118,14 @@ namespace DalleVan.ModalViewLayouts
         private string _shareContentText = null;
 
         private bool _instantiated = false;
+        private bool _panoClicksWired = false;
+        private EventHandler _contactYoutubeClick;
+        private EventHandler _contactWebSiteClick;
+        private EventHandler _contactEmailClick;
+        private EventHandler _contactCoordClick;
+        private EventHandler _contactAddressClick;
+        private EventHandler _contactPhoneClick;
+        private EventHandler _contactAttachmentClick;
 
         /// <summary>
         /// Per-screen switches for the contact rows. When a switch is false, InstantiateContacts
@@ -303,29 +311,28 @@ namespace DalleVan.ModalViewLayouts
         }
 
         /// <summary>
-        /// Sets up the contact rows for one listing. Click handlers are added with +=, so each call
-        /// adds one more handler per row. A row shown for several listings starts one activity per
-        /// stored handler. Some handlers read the captured infoContent and others read
-        /// _currentInfoContent.
+        /// Sets up the contact rows for one listing. Each row's previous Click handler is removed
+        /// before the new one is added, so a tap starts one activity, for this listing. Some
+        /// handlers read the captured infoContent and others read _currentInfoContent.
         /// </summary>
         private void InstantiateContacts(InfoContent infoContent)
         {
-            _contactHomeLayout.Click += delegate
-            {
-                ((MainTransacterActivity)_context).OnItemSelected(infoContent.ImageUrl);
-            };
+            _contactHomeLayout.Click -= HomeLayoutClick;
+            _contactHomeLayout.Click += HomeLayoutClick;
 
             if ((infoContent.YoutubeVideoUrl != null) && (infoContent.YoutubeVideoUrl != ""))
             {
                 _contactYoutubeLayout.Visibility = ViewStates.Visible;
                 _contactYoutubeDescription.Text = infoContent.YoutubeVideoName;
-                _contactYoutubeLayout.Click += delegate
+                _contactYoutubeLayout.Click -= _contactYoutubeClick;
+                _contactYoutubeClick = delegate
                 {
                     ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                     Android.Net.Uri uri = Android.Net.Uri.Parse(infoContent.YoutubeVideoUrl);
                     Intent intent = new Intent(Intent.ActionView, uri);
                     _context.StartActivity(intent);
                 };
+                _contactYoutubeLayout.Click += _contactYoutubeClick;
             }
             else
             {
@@ -339,13 +346,15 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactWebSiteLayout.Visibility = ViewStates.Visible;
                     _contactWebSiteDescription.Text = infoContent.WebViewUrl;
-                    _contactWebSiteLayout.Click += delegate
+                    _contactWebSiteLayout.Click -= _contactWebSiteClick;
+                    _contactWebSiteClick = delegate
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         Android.Net.Uri uri = Android.Net.Uri.Parse(infoContent.WebViewUrl);
                         Intent intent = new Intent(Intent.ActionView, uri);
                         _context.StartActivity(intent);
                     };
+                    _contactWebSiteLayout.Click += _contactWebSiteClick;
                 }
                 else
                 {
@@ -359,7 +368,8 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactEmailLayout.Visibility = ViewStates.Visible;
                     _contactEmailDescription.Text = infoContent.Email;
-                    _contactEmailLayout.Click += delegate
+                    _contactEmailLayout.Click -= _contactEmailClick;
+                    _contactEmailClick = delegate
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         var intent = new Intent(Intent.ActionSend);
@@ -367,6 +377,7 @@ namespace DalleVan.ModalViewLayouts
                         intent.SetType("message/rfc822");
                         _context.StartActivity(intent);
                     };
+                    _contactEmailLayout.Click += _contactEmailClick;
                 }
                 else
                 {
@@ -384,7 +395,8 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactCoordLayout.Visibility = ViewStates.Visible;
                     _contactCoordDescription.Text = infoContent.AddressName;
-                    _contactCoordLayout.Click += delegate
+                    _contactCoordLayout.Click -= _contactCoordClick;
+                    _contactCoordClick = delegate
                     {
                         // GetLocation returns only the last known fix. If there is none yet, the
                         // click silently does nothing.
@@ -405,6 +417,7 @@ namespace DalleVan.ModalViewLayouts
                             _context.StartActivity(intent);
                         }
                     };
+                    _contactCoordLayout.Click += _contactCoordClick;
                 }
                 else
                 {
@@ -419,11 +432,13 @@ namespace DalleVan.ModalViewLayouts
             {
                 ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                 _contactAddressLayout.Visibility = ViewStates.Visible;
-                _contactAddressLayout.Click += delegate
+                _contactAddressLayout.Click -= _contactAddressClick;
+                _contactAddressClick = delegate
                 {
                     Intent intent = new Intent(_context, typeof(AppGeoActivity));
                     _context.StartActivity(intent);
                 };
+                _contactAddressLayout.Click += _contactAddressClick;
             }
 
             if (_showPhone == true)
@@ -432,13 +447,15 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactPhoneLayout.Visibility = ViewStates.Visible;
                     _contactPhoneDescription.Text = infoContent.PhoneNumber;
-                    _contactPhoneLayout.Click += delegate
+                    _contactPhoneLayout.Click -= _contactPhoneClick;
+                    _contactPhoneClick = delegate
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         Android.Net.Uri uri = Android.Net.Uri.Parse("tel:" + _currentInfoContent.PhoneNumber);
                         Intent intent = new Intent(Intent.ActionDial, uri);
                         _context.StartActivity(intent);
                     };
+                    _contactPhoneLayout.Click += _contactPhoneClick;
                 }
                 else
                 {
@@ -454,7 +471,8 @@ namespace DalleVan.ModalViewLayouts
                     _contactAttachmentLayout.Visibility = ViewStates.Visible;
                     _contactAttachmentTitle.Text = infoContent.AttachmentName;
                     _contactAttachmentDescription.Text = infoContent.AttachmentDescription;
-                    _contactAttachmentLayout.Click += delegate
+                    _contactAttachmentLayout.Click -= _contactAttachmentClick;
+                    _contactAttachmentClick = delegate
                     {
                         // The PDF goes under
                         // <external>/Android/data/<package>/contents/infocontents as
@@ -478,6 +496,7 @@ namespace DalleVan.ModalViewLayouts
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         Context.StartActivity(intent);
                     };
+                    _contactAttachmentLayout.Click += _contactAttachmentClick;
                 }
                 else
                 {
@@ -648,14 +667,19 @@ namespace DalleVan.ModalViewLayouts
                         var convertedPrice = NumberFormat.GetNumberInstance(Locale.Italian).Format(_currentInfoContent.Price);
                         _price.Text = convertedPrice + " €";
                     }
+                    else
+                    {
+                        _price.Visibility = ViewStates.Gone;
+                    }
                     _buy.Visibility = ViewStates.Visible;
-                    // += adds one more handler each time a listing with a URL is shown, so
-                    // repeated listings open the shop page once per stored handler.
+                    // The handler is removed before it is added, so it is stored only once.
+                    _buyButtonLayout.Click -= BuyLayoutClick;
                     _buyButtonLayout.Click += BuyLayoutClick;
                 }
                 else if (_currentInfoContent.Price != 0)
                 {
                     _buyButtonLayout.Click -= BuyLayoutClick;
+                    _buy.Visibility = ViewStates.Gone;
                     _price.Visibility = ViewStates.Visible;
                     var convertedPrice = NumberFormat.GetNumberInstance(Locale.Italian).Format(_currentInfoContent.Price);
                     _price.Text = convertedPrice + " €";
@@ -670,9 +694,12 @@ namespace DalleVan.ModalViewLayouts
 
 
             // The panorama always starts on the first room's image, whatever the listing. The room
-            // buttons below reload it only when a different image is chosen. Like the other
-            // handlers, they are added again on every ShowContent.
+            // buttons below reload it only when a different image is chosen. Their handlers are
+            // added on the first ShowContent only.
             _mainPanoWebView.LoadUrl("file:///android_asset/vrview/index.html?image=./images/HDR9.jpg&is_stereo=false");
+            if (!_panoClicksWired)
+            {
+            _panoClicksWired = true;
             _fullScreenImageButton.Click += (sender, e) =>
             {
                 ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
@@ -704,6 +731,7 @@ namespace DalleVan.ModalViewLayouts
                 if (!_mainPanoWebView.Url.Equals("file:///android_asset/vrview/index.html?image=./images/HDR.jpg&is_stereo=false"))
                     _mainPanoWebView.LoadUrl("file:///android_asset/vrview/index.html?image=./images/HDR.jpg&is_stereo=false");
             };
+            }
 
 
         }
@@ -729,6 +757,11 @@ namespace DalleVan.ModalViewLayouts
 
                 var file = System.IO.Path.Combine(System.IO.Path.Combine(_basePath, CONTENTS_FILES_DIR, imageContentId, _currentInfoContent.Id.ToString()), imageFileName);
             }
+        }
+
+        private void HomeLayoutClick(object sender, EventArgs e)
+        {
+            ((MainTransacterActivity)_context).OnItemSelected(_currentInfoContent.ImageUrl);
         }
 
         private void BuyLayoutClick(object sender, EventArgs e)
@@ -804,18 +837,25 @@ namespace DalleVan.ModalViewLayouts
         }
 
         /// <summary>
-        /// Accepts #RGB or #RRGGBB hex, or a name known to System.Drawing. Eight-digit #AARRGGBB
+        /// Accepts #RRGGBB hex, or a colour name that Android can parse. Eight-digit #AARRGGBB
         /// values are rejected, so they fall back to the default colour.
         /// </summary>
         protected static Boolean CheckValidFormatHtmlColor(String inputColor)
         {
-            if (Regex.Match(inputColor, @"^#(?:[0-9a-fA-F]{3}){1,2}$").Success)
+            if (Regex.Match(inputColor, @"^#[0-9a-fA-F]{6}$").Success)
             {
                 return true;
             }
-            else if (System.Drawing.Color.FromName(inputColor).IsKnownColor)
+            else if (!inputColor.StartsWith("#"))
             {
-                return true;
+                try
+                {
+                    Color.ParseColor(inputColor);
+                    return true;
+                }
+                catch (Exception)
+                {
+                }
             }
             return false;
         }
@@ -857,8 +897,8 @@ namespace DalleVan.ModalViewLayouts
         /// <summary>
         /// Registers this view for network updates, then for GPS updates if the network gave
         /// nothing, every 1 minute or 10 m. It returns the provider's last known fix. _userLocation
-        /// is never cleared, so an old fix is kept when no new one arrives. Any exception, for
-        /// example a missing permission, leaves the value as it was.
+        /// is never cleared, so an old fix is kept when no new one arrives. Any exception leaves
+        /// the value as it was; a missing permission is also requested.
         /// </summary>
         public Location GetLocation()
         {
@@ -907,9 +947,22 @@ namespace DalleVan.ModalViewLayouts
                 }
 
             }
+            catch (Java.Lang.SecurityException)
+            {
+                PermissionsHelper.RequestPermissions(_context, new List<string> { Android.Manifest.Permission.AccessFineLocation, Android.Manifest.Permission.AccessCoarseLocation }, REQUEST_GEO_PERMISSION_ID);
+            }
             catch (Exception exception) { }
 
             return _userLocation;
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            if (_locationManager != null)
+            {
+                _locationManager.RemoveUpdates(this);
+            }
+            base.OnDetachedFromWindow();
         }
 
         public void OnLocationChanged(Location location)

@@ -353,6 +353,7 @@ namespace Android.Locations
 		internal static readonly LocationManager Instance = new LocationManager ();
 		public bool IsProviderEnabled (string provider) => false;
 		public void RequestLocationUpdates (string provider, long minTime, float minDistance, ILocationListener listener) { }
+		public void RemoveUpdates (ILocationListener listener) { }
 		public Location GetLastKnownLocation (string provider) => null;
 	}
 }

@@ -92,7 +92,12 @@ namespace Android.Views
 			return true;
 		}
 
-		internal void DetachedFromWindow () => ViewDetachedFromWindow?.Invoke (this, new ViewDetachedFromWindowEventArgs (this));
+		internal void DetachedFromWindow ()
+		{
+			OnDetachedFromWindow ();
+			ViewDetachedFromWindow?.Invoke (this, new ViewDetachedFromWindowEventArgs (this));
+		}
+		protected virtual void OnDetachedFromWindow () { }
 
 		public bool Post (Action action) { AndroidDevice.Post (action); return true; }
 		public bool Post (Java.Lang.IRunnable action) { AndroidDevice.Post (action.Run); return true; }
