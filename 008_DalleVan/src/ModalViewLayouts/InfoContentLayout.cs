@@ -95,6 +95,13 @@ namespace DalleVan.ModalViewLayouts
         private Com.PriteRix.ModalView _modalView;
         private RelativeLayout _linearImage;
         private int _descriptionRightMargin;
+        private EventHandler _contactYoutubeClick;
+        private EventHandler _contactWebSiteClick;
+        private EventHandler _contactEmailClick;
+        private EventHandler _playVideoClick;
+        private EventHandler _contactCoordClick;
+        private EventHandler _contactPhoneClick;
+        private EventHandler _contactAttachmentClick;
 
         static String _basePath = Environment.ExternalStorageDirectory + "/Android/data/" +
             Application.Context.PackageName + "/";
@@ -189,7 +196,8 @@ namespace DalleVan.ModalViewLayouts
                 _contactYoutubeLayout.Visibility = ViewStates.Visible;
                 _contactYoutubeTitle.Text = infoContent.YoutubeVideoName;
                 _contactYoutubeDescription.Text = infoContent.YoutubeVideoUrl;
-                _contactYoutubeLayout.Click += (c, e) =>
+                _contactYoutubeLayout.Click -= _contactYoutubeClick;
+                _contactYoutubeClick = (c, e) =>
                 {
 
                     ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
@@ -197,6 +205,7 @@ namespace DalleVan.ModalViewLayouts
                     var intent = new Intent(Intent.ActionView, uri);
                     _context.StartActivity(intent);
                 }; //launch youtube
+                _contactYoutubeLayout.Click += _contactYoutubeClick;
 
             }
             else _contactYoutubeLayout.Visibility = ViewStates.Gone;
@@ -210,13 +219,15 @@ namespace DalleVan.ModalViewLayouts
                         _contactWebSiteTitle.Text = this.Resources.GetString(Resource.String.stringExploreExpo);
                     else _contactWebSiteTitle.Text = this.Resources.GetString(Resource.String.stringNavigateWebsite);
                     _contactWebSiteDescription.Text = infoContent.WebViewUrl;
-                    _contactWebSiteLayout.Click += (c, e) =>
+                    _contactWebSiteLayout.Click -= _contactWebSiteClick;
+                    _contactWebSiteClick = (c, e) =>
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         var uri = Uri.Parse(infoContent.WebViewUrl);
                         var intent = new Intent(Intent.ActionView, uri);
                         _context.StartActivity(intent);
                     }; //launch browser
+                    _contactWebSiteLayout.Click += _contactWebSiteClick;
 
                 }
                 else _contactWebSiteLayout.Visibility = ViewStates.Gone;
@@ -229,7 +240,8 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactEmailLayout.Visibility = ViewStates.Visible;
                     _contactEmailDescription.Text = infoContent.Email;
-                    _contactEmailLayout.Click += (c, e) =>
+                    _contactEmailLayout.Click -= _contactEmailClick;
+                    _contactEmailClick = (c, e) =>
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         var intent = new Intent(Intent.ActionSend);
@@ -237,6 +249,7 @@ namespace DalleVan.ModalViewLayouts
                         intent.SetType("message/rfc822");
                         _context.StartActivity(intent);
                     }; //launch email
+                    _contactEmailLayout.Click += _contactEmailClick;
 
                 }
                 else _contactEmailLayout.Visibility = ViewStates.Gone;
@@ -248,7 +261,8 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactCoordLayout.Visibility = ViewStates.Visible;
                     _contactCoordDescription.Text = infoContent.AddressName;
-                    _contactCoordLayout.Click += (c, e) =>
+                    _contactCoordLayout.Click -= _contactCoordClick;
+                    _contactCoordClick = (c, e) =>
                     {
                         var userLocation = GetLocation();
                         if (userLocation != null)
@@ -259,6 +273,7 @@ namespace DalleVan.ModalViewLayouts
                             _context.StartActivity(intent);
                         }
                     }; //launch google maps app
+                    _contactCoordLayout.Click += _contactCoordClick;
                 }
                 else _contactCoordLayout.Visibility = ViewStates.Gone;
             }
@@ -279,13 +294,15 @@ namespace DalleVan.ModalViewLayouts
                 {
                     _contactPhoneLayout.Visibility = ViewStates.Visible;
                     _contactPhoneDescription.Text = infoContent.PhoneNumber;
-                    _contactPhoneLayout.Click += (c, e) =>
+                    _contactPhoneLayout.Click -= _contactPhoneClick;
+                    _contactPhoneClick = (c, e) =>
                     {
                         ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                         var uri = Uri.Parse("tel:" + _currentInfoContent.PhoneNumber);
                         var intent = new Intent(Intent.ActionDial, uri);
                         _context.StartActivity(intent);
                     };
+                    _contactPhoneLayout.Click += _contactPhoneClick;
                 }
                 else _contactPhoneLayout.Visibility = ViewStates.Gone;
             }
@@ -299,7 +316,8 @@ namespace DalleVan.ModalViewLayouts
                     _contactAttachmentLayout.Visibility = ViewStates.Visible;
                     _contactAttachmentTitle.Text = infoContent.AttachmentName;
                     _contactAttachmentDescription.Text = infoContent.AttachmentDescription;
-                    _contactAttachmentLayout.Click += (c, e) =>
+                    _contactAttachmentLayout.Click -= _contactAttachmentClick;
+                    _contactAttachmentClick = (c, e) =>
                     {
                         var destination = Environment.ExternalStorageDirectory + "/Android/data/" + Context.PackageName + "/";
                         var intent = new Intent(Context, typeof(PdfViewActivity));
@@ -318,6 +336,7 @@ namespace DalleVan.ModalViewLayouts
                         Context.StartActivity(intent);
 
                     };
+                    _contactAttachmentLayout.Click += _contactAttachmentClick;
                 }
                 else _contactAttachmentLayout.Visibility = ViewStates.Gone;
             }
@@ -421,21 +440,20 @@ namespace DalleVan.ModalViewLayouts
             {
                 _playVideoButtonOverImage.Visibility = ViewStates.Gone;
             }
-            // A new handler is added on each ShowContent call and old ones are never removed. It
+            // The previous handler is removed before a new one is added. It
             // reads _currentInfoContent when the click happens, so it always plays the latest
-            // content's video. Still, repeated calls stack handlers, and one click fires
-            // OnPlayVideoClick once per ShowContent that reached this point.
-            _playVideoButtonOverImage.Click += (c, e) => {
+            // content's video, once per click.
+            _playVideoButtonOverImage.Click -= _playVideoClick;
+            _playVideoClick = (c, e) => {
                 if(_videoContentLayoutListener != null)
                 {
                     _videoContentLayoutListener.OnPlayVideoClick(_currentInfoContent.VideoUrl);
                 }
             };
+            _playVideoButtonOverImage.Click += _playVideoClick;
 
-            // The contact rows also add Click handlers on every call. Rows whose handlers read
-            // _currentInfoContent open the latest content. Rows whose handlers read the captured
-            // infoContent (video, website, e-mail) also fire for each earlier content, one intent
-            // per earlier call.
+            // The contact rows replace their previous Click handlers on every call, so a tap
+            // opens only the latest content, once.
             InstantiateContacts(_currentInfoContent);
 
             if(!_showContentActionBar)
@@ -534,14 +552,14 @@ namespace DalleVan.ModalViewLayouts
                 else if (imagesCount == 1)
                 {
                     // The single-image branch loads ImageUrl. If the one counted image is a
-                    // slideshow URL and ImageUrl is empty, an empty URL is passed.
+                    // slideshow URL and ImageUrl is empty, that slideshow URL is loaded.
                     _carousel.Visibility = ViewStates.Gone;
                     _linearImage.Visibility = ViewStates.Visible;
                     _oneImageOverCarousel.Visibility = ViewStates.Visible;
                     _mainImageDownloadRunning = true;
                     // The busy flag is cleared only when the download task completes. A queued
                     // ShowContent or ChangeSkin runs from that callback.
-                    downloadAndSetImageAsyncForOnlyOneImage(_currentInfoContent.ImageUrl).GetAwaiter().OnCompleted(delegate
+                    downloadAndSetImageAsyncForOnlyOneImage(!string.IsNullOrEmpty(_currentInfoContent.ImageUrl) ? _currentInfoContent.ImageUrl : firstSlideShowImageUrl()).GetAwaiter().OnCompleted(delegate
                     {
                         _mainImageDownloadRunning = false;
                         AsyncTaskComplete();
@@ -578,15 +596,20 @@ namespace DalleVan.ModalViewLayouts
                         String pricef = Java.Text.NumberFormat.GetNumberInstance(Java.Util.Locale.Italian).Format(_currentInfoContent.Price);
                         _price.Text = pricef + " €";
                     }
+                    else
+                    {
+                        _price.Visibility = ViewStates.Gone;
+                    }
                     _buy.Visibility = ViewStates.Visible;
-                    // The handler is added again on each content that has a URL. Since it is the
-                    // same method, a repeat subscription makes one click start the activity once
-                    // per subscription.
+                    // Any earlier subscription is removed first, so one click starts the activity
+                    // once.
+                    _buyButtonLayout.Click -= buyLayoutClick;
                     _buyButtonLayout.Click += buyLayoutClick;
                 }
                 else if (_currentInfoContent.Price != 0)
                 {
                     _buyButtonLayout.Click -= buyLayoutClick;
+                    _buy.Visibility = ViewStates.Gone;
                     _price.Visibility = ViewStates.Visible;
                     String pricef = Java.Text.NumberFormat.GetNumberInstance(Java.Util.Locale.Italian).Format(_currentInfoContent.Price);
                     _price.Text = pricef + " €";
@@ -617,13 +640,13 @@ namespace DalleVan.ModalViewLayouts
             _currentChangeSkinParameters = parameters;
             _currentSkin = parameters.Skin;
 
-            // The else branch calls _header without a null check. It runs if the skin colour is
-            // empty, or if InstantiateView has not run yet and _header is still null.
+            // The else branch applies the default colour if the skin colour is empty. Neither
+            // branch runs if InstantiateView has not run yet and _header is still null.
             if (!string.IsNullOrEmpty(_currentSkin.ModalViewBackgroundColor) && _header != null)
             {
                 _header.SetBackgroundColor(Color.ParseColor(_currentSkin.ModalViewBackgroundColor));
             }
-            else
+            else if (_header != null)
             {
                 _header.SetBackgroundColor(Color.ParseColor(_defaultSkin.ModalViewBackgroundColor));
             }
@@ -664,20 +687,40 @@ namespace DalleVan.ModalViewLayouts
         }
 
         /// <summary>
-        /// Accepts "#rgb" or "#rrggbb" hex, or a name known to System.Drawing. For example, "#fff"
-        /// and "Red" pass, and "#ffff" does not.
+        /// Accepts "#rrggbb" hex, or a name known to System.Drawing, when Color.ParseColor can also
+        /// read it. For example, "#ffffff" and "Red" pass, and "#fff" and "#ffff" do not.
         /// </summary>
         protected static bool CheckValidFormatHtmlColor(string inputColor)
         {
             //Color Hexa
             if (Regex.Match(inputColor, "^#(?:[0-9a-fA-F]{3}){1,2}$").Success)
             {
-                return true;
+                return IsParsableByPlatform(inputColor);
             }
 
             //Verify if inputColor is Known
             System.Drawing.Color color = System.Drawing.Color.FromName(inputColor);
-            return color.IsKnownColor;
+            return color.IsKnownColor && IsParsableByPlatform(inputColor);
+        }
+
+        private static bool IsParsableByPlatform(string inputColor)
+        {
+            try
+            {
+                Color.ParseColor(inputColor);
+                return true;
+            }
+            catch (Java.Lang.IllegalArgumentException)
+            {
+                return false;
+            }
+        }
+
+        private string firstSlideShowImageUrl()
+        {
+            foreach (string url in _currentInfoContent.SlideShowImages)
+                if (url != null && url != "") return url;
+            return null;
         }
 
         private TextView _title;
@@ -687,6 +730,7 @@ namespace DalleVan.ModalViewLayouts
         private async System.Threading.Tasks.Task downloadAndSetImageAsync(string stringUrl)
         {
             var imageView = new ImageView(_context);
+            var imageContent = _currentInfoContent;
 
             imageView.SetBackgroundResource(Resource.Drawable.vuforia_loading_dialog_background);
             imageView.SetScaleType(ImageView.ScaleType.FitXy);
@@ -717,20 +761,19 @@ namespace DalleVan.ModalViewLayouts
                     _carousel.Visibility = ViewStates.Gone;
                 else _carousel.Visibility = ViewStates.Visible;
             }
-            if (imageBitmap != null)
+            if (imageBitmap != null && imageContent == _currentInfoContent)
             {
                 LinearLayout.LayoutParams lp;
                 // Width scales to keep the bitmap's aspect at the carousel's height. For example,
                 // an 800x600 bitmap with a 300 px tall carousel gives a width of 400. The fallback
-                // uses the new ImageView's height, which is 0 before layout, so the width comes
-                // out 0.
+                // uses the bitmap's own size.
                 if (_carousel.Height != 0)
                 {
                     lp = new LinearLayout.LayoutParams(imageBitmap.Width * _carousel.Height / imageBitmap.Height, _carousel.Height);
                 }
                 else
                 {
-                    lp = new LinearLayout.LayoutParams(imageBitmap.Width * imageView.Height / imageBitmap.Height, imageView.Height);
+                    lp = new LinearLayout.LayoutParams(imageBitmap.Width, imageBitmap.Height);
                 }
                 lp.RightMargin = 4;
                 imageView.LayoutParameters = lp;
@@ -764,7 +807,7 @@ namespace DalleVan.ModalViewLayouts
 
                 string filePathToUse = Path.Combine(Path.Combine(_basePath,
                            CONTENTS_FILES_DIR, folderName, _currentInfoContent.Id.ToString()), fileName);
-                Picasso.With(_context).Load(filePathToUse).Placeholder(Resource.Drawable.vuforia_loading_dialog_background).Into(_oneImageOverCarousel);
+                Picasso.With(_context).Load(new Java.IO.File(filePathToUse)).Placeholder(Resource.Drawable.vuforia_loading_dialog_background).Into(_oneImageOverCarousel);
             }
             else
             {
@@ -933,6 +976,10 @@ namespace DalleVan.ModalViewLayouts
                 }
 
             }
+            catch (Java.Lang.SecurityException)
+            {
+                PermissionsHelper.RequestPermissions(_context, new List<string> { Android.Manifest.Permission.AccessFineLocation, Android.Manifest.Permission.AccessCoarseLocation }, REQUEST_GEO_PERMISSION_ID);
+            }
             catch (Exception e)
             {
             }
@@ -940,7 +987,16 @@ namespace DalleVan.ModalViewLayouts
             return _userLocation;
         }
 
-        public void OnLocationChanged(Location location) { }
+        public void OnLocationChanged(Location location)
+        {
+            _locationManager?.RemoveUpdates(this);
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            base.OnDetachedFromWindow();
+            _locationManager?.RemoveUpdates(this);
+        }
 
         public void OnProviderDisabled(string provider) { }
 

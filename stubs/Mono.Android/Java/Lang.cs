@@ -168,6 +168,12 @@ namespace Java.Lang
 		public IllegalStateException (string message) : base (message) { }
 	}
 
+	[Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+	public class SecurityException : RuntimeException
+	{
+		public SecurityException (string message) : base (message) { }
+	}
+
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public class IllegalArgumentException : RuntimeException
 	{

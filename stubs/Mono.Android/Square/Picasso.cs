@@ -22,12 +22,15 @@ namespace Square.Picasso
 		public static Picasso With (Context context) => instance ??= new Picasso ();
 		public RequestCreator Load (string path) => new RequestCreator (path, 0);
 		public RequestCreator Load (int resourceId) => new RequestCreator (null, resourceId);
+		public RequestCreator Load (Java.IO.File file) => new RequestCreator (new Uri (System.IO.Path.GetFullPath (file.Path)).AbsoluteUri, 0);
 
 		internal static async Task<byte[]> Fetch (string path)
 		{
 			if (path.StartsWith ("http://") || path.StartsWith ("https://"))
 				return await http.GetByteArrayAsync (path);
-			return await File.ReadAllBytesAsync (path.StartsWith ("file://") ? new Uri (path).LocalPath : path);
+			if (!path.StartsWith ("file://"))
+				throw new IOException ("Unrecognized type of request: " + path);
+			return await File.ReadAllBytesAsync (new Uri (path).LocalPath);
 		}
 	}
 

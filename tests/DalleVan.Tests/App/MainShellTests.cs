@@ -122,6 +122,24 @@ namespace DalleVan.Tests.App
         }
 
         [Fact]
+        public void AContentShownAgainAfterAnotherSendsOneIntentOfItsOwnPerTap()
+        {
+            Go("arView");
+            Assert.True(AndroidDevice.WaitUntil(() => RecognitionEngine.Recognizing));
+            Panel.Show<InfoContentLayout>(_app, "crs-1", Resource.Id.content_title, "Museo");
+            Go("mapView");
+            Assert.True(AndroidDevice.WaitUntil(() => AndroidDevice.Screen().Contains("marker \"Torre\""), 15000));
+            Assert.True(AndroidDevice.Tap("Torre"));
+            Assert.True(AndroidDevice.WaitUntil(() => _app.PanelShows("Torre")));
+            Go("arView");
+            Assert.True(AndroidDevice.WaitUntil(() => RecognitionEngine.Recognizing));
+            Panel.Show<InfoContentLayout>(_app, "crs-1", Resource.Id.content_title, "Museo");
+
+            var sent = Panel.Sent("contact_website_layout", "contact_phone_layout", "buyButton");
+            Assert.Equal(new[] { "https://museo.example/", "tel:+39 051 123456", "https://shop.museo.example/biglietto" }, sent.Select(i => i.Data.ToString()));
+        }
+
+        [Fact]
         public void TheMapKeepsItsContentsWhenTheShellComesBackToTheFront()
         {
             Go("mapView");
