@@ -47,9 +47,9 @@ namespace DalleVan.ModalViewLayouts
             base.OnScrollChanged(x, y, oldX, oldY);
             if (_isFling)
             {
-                // Ends the fling when the step is under 2 pixels, or y has reached 0 or the view's
-                // height; y is tested even though the view scrolls horizontally.
-                if (Math.Abs(y - oldY) < 2 || y >= Height || y == 0)
+                // Ends the fling when the step is under 2 pixels, or x has reached 0 or the
+                // right edge of the content.
+                if (Math.Abs(x - oldX) < 2 || !CanScrollHorizontally(1) || x == 0)
                 {
                     if (_onEndScrollListener != null)
                         _onEndScrollListener.OnEndScroll();

@@ -116,6 +116,7 @@ namespace Android.Views
 		public static int GetDefaultSize (int size, int measureSpec) => MeasureSpec.GetMode (measureSpec) == MeasureSpecMode.Unspecified ? size : MeasureSpec.GetSize (measureSpec);
 		protected virtual void OnScrollChanged (int l, int t, int oldl, int oldt) { }
 		public void RequestLayout () { }
+		public bool CanScrollHorizontally (int direction) => false;
 		public void GetLocationOnScreen (int[] location) { location [0] = 0; location [1] = 0; }
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
 
