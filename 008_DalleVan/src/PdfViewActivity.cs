@@ -68,7 +68,11 @@ namespace DalleVan
 
 
 
-            DownloadPDFDocument(url, pdfFileDir, pdfFileName,pdfRecordId);
+            DownloadPDFDocument(url, pdfFileDir, pdfFileName,pdfRecordId).ContinueWith(t =>
+            {
+                Android.Util.Log.Error("PdfViewActivity", t.Exception?.ToString());
+                RunOnUiThread(() => _progressPdf.Visibility = ViewStates.Gone);
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         protected override void OnResume()
