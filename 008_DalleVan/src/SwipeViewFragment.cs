@@ -27,6 +27,10 @@ namespace DalleVan
         private bool skipChecked = false;
         private bool _showSkip = true;
 
+        public SwipeViewFragment()
+        {
+        }
+
         /// <summary>
         /// showSkip false hides the skip layout, so the help cannot be dismissed for good from this
         /// screen.
@@ -34,11 +38,16 @@ namespace DalleVan
         public SwipeViewFragment(bool showSkip)
         {
             _showSkip = showSkip;
+            Bundle args = new Bundle();
+            args.PutBoolean("showSkip", showSkip);
+            Arguments = args;
         }
 
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+                _showSkip = Arguments.GetBoolean("showSkip", true);
         }
 
 

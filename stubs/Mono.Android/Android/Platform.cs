@@ -369,6 +369,8 @@ namespace Android.OS
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public void PutInt (string key, int value) => values [key] = value;
 		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
+		public void PutBoolean (string key, bool value) => values [key] = value;
+		public bool GetBoolean (string key, bool defaultValue) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
 		public bool ContainsKey (string key) => values.ContainsKey (key);
 	}
 
