@@ -85,7 +85,7 @@ namespace ArSdk
 		}
 	}
 
-	/// <summary>The engine's own store: each synced marker (a 009 MarkerSqlite) as a JSON file under the device's data folder.</summary>
+	/// <summary>The engine's own store: each synced marker (a DraneTix.WebService MarkerSqlite) as a JSON file under the device's data folder.</summary>
 	public static class MarkerStore
 	{
 		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (30) };

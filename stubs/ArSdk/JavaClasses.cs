@@ -1,5 +1,5 @@
 // STAND-IN for the AR SDK's Java/native side, which is not here and is not rebuilt: the Java classes
-// the app reaches through the binding libraries (001/002/003/010), each registered under the Java
+// the app reaches through the binding libraries (Com.Teltador.AR.Geo, .Recognition, .Rendering and Com.Teltador.UI), each registered under the Java
 // name and holding only the members the app calls, named as the bindings' JNI calls name them.
 // A member a stand-in lacks answers its return type's default (the bridge's rule).
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the Android device, the host's part: starts the app (008) on the Android stand-in
+// Stand-in for the Android device, the host's part: starts the app (DalleVan) on the Android stand-in
 // (Android.StandIn.AndroidDevice) with the AR SDK's Java side (stubs/ArSdk), prints the screen as
 // text after each step and reads the inputs from standard input, one command a line, until quit or
 // the end of input:
@@ -16,7 +16,7 @@ using System.Threading;
 using Android.Hardware;
 using Android.StandIn;
 
-// The device's data folder (ANDROID_DATA_DIR, else one under the temp folder). 008 keeps its SQLite
+// The device's data folder (ANDROID_DATA_DIR, else one under the temp folder). DalleVan keeps its SQLite
 // database in Environment.SpecialFolder.Personal, which .NET takes as $HOME/Documents (and as ""
 // when that folder is missing): HOME is set, for this process only, to a folder in the data folder.
 var data = Environment.GetEnvironmentVariable ("ANDROID_DATA_DIR") ?? Path.Combine (Path.GetTempPath (), "dallevan-device");

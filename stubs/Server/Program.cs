@@ -1,4 +1,4 @@
-// STAND-IN: the web service that 006 CloudService calls is not here; this small replacement answers
+// STAND-IN: the web service that GartaTo.Commons CloudService calls is not here; this small replacement answers
 // the same endpoints (shared/notes/logic.md section 4) from data it holds in memory, seeded from the
 // JSON file given at start. Start: dotnet run --project stubs/Server -- --urls http://127.0.0.1:5080 --data stubs/Server/data.json
 // It also serves the marker download of the AR SDK stand-in: GET /api/recognition/markers/{crsId}.

@@ -29,12 +29,12 @@ namespace DalleVan.Tests.App
 
         public ArApp()
         {
-            // 008 keeps its database in SpecialFolder.Personal ($HOME/Documents on .NET, "" (the
+            // DalleVan keeps its database in SpecialFolder.Personal ($HOME/Documents on .NET, "" (the
             // working folder) when missing); the device its data under DataFolder.
             Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(_folder, "home", "Documents")).Parent.FullName);
             AndroidDevice.DataFolder = Path.Combine(_folder, "device");
             CloseApp();
-            // 008's DataProvider (and its database) may come from an earlier test of this process,
+            // DalleVan's DataProvider (and its database) may come from an earlier test of this process,
             // so the service's markers are made newer than any copy it holds: the splash syncs them.
             _server = new TestServer();
             _server.Data.Markers.ForEach(m => m.Info.UpdateDate = MarkersUpdated);

@@ -24,8 +24,8 @@ namespace DalleVan.Tests.App
         [Fact]
         public async Task SplashLeadsToTheTutorialWhoseTickedSkipOpensMainAndIsKeptForNextTime()
         {
-            // The device and 008's DataProvider live as long as the process: a folder of this test
-            // for the device's data and $HOME (008 keeps its database in $HOME/Documents, .NET's
+            // The device and DalleVan's DataProvider live as long as the process: a folder of this test
+            // for the device's data and $HOME (DalleVan keeps its database in $HOME/Documents, .NET's
             // Personal folder), the app closed first.
             string folder = Path.Combine(Path.GetTempPath(), "dallevan-start-" + Guid.NewGuid().ToString("N"));
             string home = Environment.GetEnvironmentVariable("HOME"), service = Environment.GetEnvironmentVariable("DALLEVAN_SERVICE_URL");
