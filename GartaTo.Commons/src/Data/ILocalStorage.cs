@@ -70,10 +70,10 @@ namespace GartaTo.Commons.Data
 		}
 
 
-		protected bool TableExists(string type)
+		protected bool TableExists(string tableName)
 		{
 			string query = "SELECT name FROM sqlite_master WHERE type='table' AND name=?";
-			string result = _connection.ExecuteScalar<string>(query, type);
+			string result = _connection.ExecuteScalar<string>(query, tableName);
 			return !string.IsNullOrEmpty(result);
 		}
 	}

@@ -535,12 +535,12 @@ namespace GartaTo.Commons.Data
             lock (locker) {
 			    var result = new List<GartaTo.Models.GeoContent>();
 				var geoContents = GetGeoContents(contentsView);
-                foreach (var lc in geoContents) {
-					var distance = GetDistance(lc.Latitude, lc.Longitude, userLocation.Latitude, userLocation.Longitude, 'K');
+                foreach (var geoContent in geoContents) {
+					var distance = GetDistance(geoContent.Latitude, geoContent.Longitude, userLocation.Latitude, userLocation.Longitude, 'K');
 					// The radius is converted from meters to kilometres to match the 'K' result,
 					// so 1500 m becomes 1.5 km. Points exactly on the boundary are included.
 					if (distance <= ((radiusMeters/1000))) {
-						result.Add(lc);
+						result.Add(geoContent);
 				    }
 			    }
 				return result;

@@ -578,11 +578,11 @@ namespace GartaTo.Commons.Logic
             }
             return markerData;
         }
-        public async Task SyncCloudMarkers(IMarkerSyncManager syncManagerManager, IProgress<double> syncProgress)
+        public async Task SyncCloudMarkers(IMarkerSyncManager markerSyncManager, IProgress<double> syncProgress)
         {
-            await SyncCloudMarkers(syncManagerManager, syncProgress, false);
+            await SyncCloudMarkers(markerSyncManager, syncProgress, false);
         }
-        public async Task SyncCloudMarkers(IMarkerSyncManager syncManagerManager, IProgress<double> syncProgress, bool onlyLoggedUserMarkers)
+        public async Task SyncCloudMarkers(IMarkerSyncManager markerSyncManager, IProgress<double> syncProgress, bool onlyLoggedUserMarkers)
         {
             syncProgress.Report(0);
             try
@@ -617,7 +617,7 @@ namespace GartaTo.Commons.Logic
                         double count = 0;
                         foreach (string markerCrsId in markersToUpdate)
                         {
-                            DataContracts.App.MarkerData markerData = await syncManagerManager.DownloadMarker(markerCrsId);
+                            DataContracts.App.MarkerData markerData = await markerSyncManager.DownloadMarker(markerCrsId);
                             if (markerData != null) await SaveLocalMarkerData(markerData);
                             count++;
                             syncProgress.Report(count / Convert.ToDouble(markersToUpdate.Count));
@@ -639,7 +639,7 @@ namespace GartaTo.Commons.Logic
                             if (exists == false)
                             {
                                 //delete local marker
-                                syncManagerManager.DeleteMarker(localMarker.CrsId);
+                                markerSyncManager.DeleteMarker(localMarker.CrsId);
                                 _localStorage.DeleteMarker(localMarker.Id);
                             }
                         }
