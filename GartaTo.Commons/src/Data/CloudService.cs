@@ -102,9 +102,9 @@ namespace GartaTo.Commons.Data
         public async Task<List<InfoContentData>> GetInfoContentsData(DataProvider.InfoContentsDataFilters filters, int ownerId)
         {
             // Example: view 2, author 5, owner 7 builds "{base}/api/infocontents?v=2&a=5&ow=7".
-            // The view enum is sent as its integer value.
+            // The view is sent as its integer value.
             Response response = await DraneTix.WebService.Request.SendServerRequestAsync(String.Format("{0}/api/infocontents?v={1}&a={2}&ow={3}", 
-                CloudServiceListener.GetBaseRequestUri(), (int)filters.ContentsView, filters.ContentsAuthorId, ownerId), null, "GET");
+                CloudServiceListener.GetBaseRequestUri(), filters.ContentsView, filters.ContentsAuthorId, ownerId), null, "GET");
             if (response.Result.Success)
             {
                 return JsonConvert.DeserializeObject<List<InfoContentData>>(response.Data.ToString());

@@ -105,12 +105,12 @@ namespace DraneTix.WebService.Models.Recognition
 		/// </summary>
 		public IEnumerator<KeyValuePair<string, MarkerSyncData>> GetEnumerator ()
 		{
-			return (IEnumerator<KeyValuePair<string, MarkerSyncData>>) _markersData.GetEnumerator();
+			return _markersData.GetEnumerator();
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator ()
 		{
-			return (System.Collections.IEnumerator) _markersData.GetEnumerator();
+			return _markersData.GetEnumerator();
 		}
 	}
 }

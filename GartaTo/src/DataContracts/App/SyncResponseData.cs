@@ -43,8 +43,7 @@ namespace GartaTo.DataContracts.App
                 internal set {
                     if (!String.IsNullOrEmpty(value))
                     {
-                        Uri tmpUri = null;
-                        if (!Uri.TryCreate(value, UriKind.Absolute, out tmpUri))
+                        if (!Uri.TryCreate(value, UriKind.Absolute, out _))
                             throw new InvalidCastException("uri is not in correct format: " + value);
                     }
 
