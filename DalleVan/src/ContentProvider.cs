@@ -41,13 +41,13 @@ namespace DalleVan
 				"/Android/data/" + Application.Context.PackageName + "/";
 
 			Java.IO.File basePath =  new Java.IO.File(_basePath + CONTENTS_FILES_DIR);
-			bool exist = false;
+			bool created = false;
 
 			if (!basePath.Exists())
-				exist = basePath.Mkdirs();
-			// exist is set only when Mkdirs runs, so a folder that already existed also takes this
+				created = basePath.Mkdirs();
+			// created is set only when Mkdirs runs, so a folder that already existed also takes this
 			// branch.
-			if (!exist)
+			if (!created)
 			{	
 				Android.Util.Log.Debug("ContentProvider", "cartella non creata");
 			}

@@ -97,7 +97,7 @@ namespace DalleVan
         /// Holds the fragment that the go* and Init* methods last showed, and lets them return
         /// early on a repeat. This is separate from _step, which only the drawer clicks update.
         /// </summary>
-        private FragmentStep currentFragment = FragmentStep.None;
+        private FragmentStep _currentFragmentStep = FragmentStep.None;
         /// <summary>
         /// Holds the drawer entry last tapped in OnClick. It starts as None (-1) because enum
         /// fields default to 0, which is ArView.
@@ -147,7 +147,7 @@ namespace DalleVan
         MapFragment mapFragment;
         InfoFragment infoFragment;
         SwipeViewFragment swipeViewFragment;
-        Android.App.Fragment _geoFragmentFragment;
+        Android.App.Fragment _geoFragment;
 
         ImageView expandIcon;
         View modalViewToDisplay;
@@ -241,8 +241,8 @@ namespace DalleVan
             ChangeActionBarSkin(_appDefaultSkin);
 
             TextView txt = (TextView)FindViewById(Resource.Id.subtitle);
-            string theString = GetString(Resource.String.UI_subtitleHouseSimulator);
-            txt.SetText(theString.ToCharArray(), 0, theString.Length);
+            string subtitle = GetString(Resource.String.UI_subtitleHouseSimulator);
+            txt.SetText(subtitle.ToCharArray(), 0, subtitle.Length);
             _drawer = (AndroidX.DrawerLayout.Widget.DrawerLayout)FindViewById(Resource.Id.drawerID);
             _toggle = new ActionBarDrawerToggle(this, _drawer, _toolBar, Resource.String.openDrawer, Resource.String.closeDrawer);
             // The drawer indicator is turned off so the custom hamburger icon shows instead. Taps
@@ -545,7 +545,7 @@ namespace DalleVan
         /// </summary>
         private void InitRecognitionFragment()
         {
-            if (currentFragment == FragmentStep.ArView)
+            if (_currentFragmentStep == FragmentStep.ArView)
             { return; }
             recognitionFragment = new AppRecognitionFragment();
             ChangeFragment(recognitionFragment, false);
@@ -557,12 +557,12 @@ namespace DalleVan
 
             _isInRecognition = true;
             _showingContent = false;
-            currentFragment = FragmentStep.ArView;
+            _currentFragmentStep = FragmentStep.ArView;
         }
 
         public void goMap()
         {
-            if (currentFragment == FragmentStep.mapView)
+            if (_currentFragmentStep == FragmentStep.mapView)
             { return; }
 
             // The map, info and step fragments are built once and reused on later visits, so their
@@ -572,12 +572,12 @@ namespace DalleVan
                 mapFragment = new MapFragment();
             }
             ChangeFragment(mapFragment, false);
-            currentFragment = FragmentStep.mapView;
+            _currentFragmentStep = FragmentStep.mapView;
         }
 
         public void goInfo()
         {
-            if (currentFragment == FragmentStep.infoView)
+            if (_currentFragmentStep == FragmentStep.infoView)
             { return; }
 
             if (infoFragment == null)
@@ -585,11 +585,11 @@ namespace DalleVan
                 infoFragment = new InfoFragment();
             }
             ChangeFragment(infoFragment, false);
-            currentFragment = FragmentStep.infoView;
+            _currentFragmentStep = FragmentStep.infoView;
         }
         public void goStep()
         {
-            if (currentFragment == FragmentStep.stepView)
+            if (_currentFragmentStep == FragmentStep.stepView)
             { return; }
 
             if (swipeViewFragment == null)
@@ -598,18 +598,18 @@ namespace DalleVan
             }
             // This is the only drawer destination added to the back stack.
             ChangeFragment(swipeViewFragment);
-            currentFragment = FragmentStep.stepView;
+            _currentFragmentStep = FragmentStep.stepView;
         }
         public void InitGeoFragment()
         {
 
 
             // The same fragment is put on the back stack as well.
-            _geoFragmentFragment = new AppGeoFragment();
-            _currentFragment = _geoFragmentFragment;
+            _geoFragment = new AppGeoFragment();
+            _currentFragment = _geoFragment;
 
             _ = ShowToolBar();
-            ChangeFragment(_geoFragmentFragment);
+            ChangeFragment(_geoFragment);
             _isInRecognition = false;
         }
         /// <summary>
@@ -808,12 +808,12 @@ namespace DalleVan
         {
             var Scroll = (ScrollView)FindViewById(Resource.Id.scrollview);
             var viewToDisplay = (RelativeLayout)FindViewById(Resource.Id.modalview_container);
-            var Scrollabilescroll = (RelativeLayout)FindViewById(Resource.Id.scrollableScroll);
+            var scrollableScroll = (RelativeLayout)FindViewById(Resource.Id.scrollableScroll);
             closeIcon = (ImageView)FindViewById(Resource.Id.close_icon);
 
             //Child container
-            Scrollabilescroll.RemoveAllViews();
-            Scrollabilescroll.AddView(modalViewToDisplay);
+            scrollableScroll.RemoveAllViews();
+            scrollableScroll.AddView(modalViewToDisplay);
             //baseContainer
             viewToDisplay.Visibility = ViewStates.Invisible;
             //ScrollView

@@ -253,16 +253,16 @@ namespace DalleVan
 
         public void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
         {
-            bool allGranted = false;
+            bool anyDenied = false;
             // If any result is Denied, the method returns without enabling location; an empty
             // result array enables it.
             foreach (var grantResult in grantResults)
             {
                 if (grantResult == Permission.Denied)
-                    allGranted = true;
+                    anyDenied = true;
             }
 
-            if (allGranted)
+            if (anyDenied)
             {
                 return;
             }

@@ -37,7 +37,7 @@ namespace DalleVan
         Android.Graphics.Drawables.AnimationDrawable _anim;
         bool _animationFinished = false;
         bool _copyFinished = false;
-        Task _thread;
+        Task _startupTask;
         bool _isFirstTime = true;
 
         const int REQUEST_PERMISSION_ID = 0;
@@ -86,7 +86,7 @@ namespace DalleVan
 
             // Created cold so it can be started from either StartPermissionsRequest or
             // OnRequestPermissionsResult; a Task can be started only once.
-            _thread = new Task(() =>
+            _startupTask = new Task(() =>
             {
                 CopyFoldersFromAssets().Wait();
                 RenderingNativeWrapper.EnableFloatingVideo(true, true);
@@ -108,7 +108,7 @@ namespace DalleVan
                 }
 
             });
-            // Must run after _thread is assigned, since it may start the task immediately.
+            // Must run after _startupTask is assigned, since it may start the task immediately.
             StartPermissionsRequest();
 
             FragmentManager.BeginTransaction().Replace(Resource.Id.splash_fragment, fragment).
@@ -219,7 +219,7 @@ namespace DalleVan
                     PermissionsHelper.IsPermissionGranted(this, Android.Manifest.Permission.ReadExternalStorage) &&
                     PermissionsHelper.IsPermissionGranted(this, Android.Manifest.Permission.WriteExternalStorage))
                 {
-                    _thread.Start();
+                    _startupTask.Start();
                 }
                 else
                 {
@@ -228,7 +228,7 @@ namespace DalleVan
             }
             else
             {
-                _thread.Start();
+                _startupTask.Start();
             }
         }
 
@@ -254,7 +254,7 @@ namespace DalleVan
                     }
                     else
                     {
-                        _thread.Start();
+                        _startupTask.Start();
                     }
                     break;
                 default:

@@ -10,11 +10,11 @@ namespace DalleVan
     /// </summary>
     public class SwipePageChangeListener : Object, ViewPager.IOnPageChangeListener
     {
-        SwipeViewFragment _act;
+        SwipeViewFragment _fragment;
 
         public SwipePageChangeListener(SwipeViewFragment fragment)
         {
-            _act = fragment;
+            _fragment = fragment;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace DalleVan
 
         public void OnPageSelected(int position)
         {
-            _act.selectPage(position);
+            _fragment.selectPage(position);
         }
     }
 }

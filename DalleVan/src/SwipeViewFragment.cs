@@ -21,7 +21,7 @@ namespace DalleVan
 
         private ImageView ball1, ball2, ball3;
         private ImageView checkImg;
-        private Button skipText;
+        private Button skipButton;
         private LinearLayout showSkipLayout;
 
         private bool skipChecked = false;
@@ -61,7 +61,7 @@ namespace DalleVan
             ball1 = (ImageView)rootView.FindViewById(Resource.Id.ball1);
             ball2 = (ImageView)rootView.FindViewById(Resource.Id.ball2);
             ball3 = (ImageView)rootView.FindViewById(Resource.Id.ball3);
-            skipText = (Button)rootView.FindViewById(Resource.Id.btn_skip);
+            skipButton = (Button)rootView.FindViewById(Resource.Id.btn_skip);
             checkImg = (ImageView)rootView.FindViewById(Resource.Id.checkImg);
             showSkipLayout = rootView.FindViewById<LinearLayout>(Resource.Id.skipLayout);
 
@@ -81,7 +81,7 @@ namespace DalleVan
             mPager.Adapter = mPagerAdapter;
 
             checkImg.SetOnClickListener(this);
-            skipText.SetOnClickListener(this);
+            skipButton.SetOnClickListener(this);
 
             return rootView;
         }
@@ -111,11 +111,11 @@ namespace DalleVan
             // On the last page the same button reads close instead of skip.
             if (page == 2)
             {
-                skipText.SetText(Resource.String.close);
+                skipButton.SetText(Resource.String.close);
             }
             else
             {
-                skipText.SetText(Resource.String.skip);
+                skipButton.SetText(Resource.String.skip);
             }
         }
 
@@ -139,7 +139,7 @@ namespace DalleVan
 
 
             }
-            if (v == skipText)
+            if (v == skipButton)
             {
                 //controllo se è sbloccato togglebutton aggiorno le preferenze#
                 if (skipChecked)

@@ -110,71 +110,71 @@ namespace DalleVan.MasterDetailView
         {
             var contentData = (FavoriteContent)item;
             
-            var notificationViewHolder = (ViewHolder)viewHolder;
+            var favoriteViewHolder = (ViewHolder)viewHolder;
 
             // Empty text hides the view, and text shows it again, since a reused row can have
             // a view hidden from an earlier item.
             if (!string.IsNullOrEmpty(contentData.Title))
             {
-                notificationViewHolder.EventTitle.Text = contentData.Title;
-                notificationViewHolder.EventTitle.Visibility = ViewStates.Visible;
+                favoriteViewHolder.EventTitle.Text = contentData.Title;
+                favoriteViewHolder.EventTitle.Visibility = ViewStates.Visible;
             }
             else
-                notificationViewHolder.EventTitle.Visibility = ViewStates.Gone;
+                favoriteViewHolder.EventTitle.Visibility = ViewStates.Gone;
 
             if (!string.IsNullOrEmpty(contentData.Description))
             {
-                notificationViewHolder.EventText.Text = contentData.Description;
-                notificationViewHolder.EventText.Visibility = ViewStates.Visible;
+                favoriteViewHolder.EventText.Text = contentData.Description;
+                favoriteViewHolder.EventText.Visibility = ViewStates.Visible;
             }
             else
-                notificationViewHolder.EventText.Visibility = ViewStates.Gone;
+                favoriteViewHolder.EventText.Visibility = ViewStates.Gone;
 
             if (!string.IsNullOrEmpty(contentData.ImageUrl))
             {
-                notificationViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
+                favoriteViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
                 var download = DownloadImage(contentData.ImageUrl, contentData.Id);
                 // The continuation writes to the holder captured now; if the row has since been
                 // reused for another image, the late image is dropped.
                 download.GetAwaiter().OnCompleted(() =>
                 {
-                    if (notificationViewHolder.NotificationImageView.Tag?.ToString() != contentData.ImageUrl)
+                    if (favoriteViewHolder.NotificationImageView.Tag?.ToString() != contentData.ImageUrl)
                         return;
-                    notificationViewHolder.NotificationImageView.SetImageBitmap(download.Result);
-                    notificationViewHolder.NotificationImageView.Visibility = ViewStates.Visible;
-                    notificationViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
+                    favoriteViewHolder.NotificationImageView.SetImageBitmap(download.Result);
+                    favoriteViewHolder.NotificationImageView.Visibility = ViewStates.Visible;
+                    favoriteViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
                 });
             }
             else
             {
                 // With no image the view is made Invisible, keeping its space, whereas
                 // DrawViewHolderImage uses Gone.
-                notificationViewHolder.NotificationImageView.Visibility = ViewStates.Invisible;
-                notificationViewHolder.NotificationImageView.Tag = null;
+                favoriteViewHolder.NotificationImageView.Visibility = ViewStates.Invisible;
+                favoriteViewHolder.NotificationImageView.Tag = null;
             }
 
-            return notificationViewHolder;
+            return favoriteViewHolder;
         }
 
         /// <summary>
         /// Takes an InfoContent, not a FavoriteContent, and this class never calls it.
         /// </summary>
-        private void DrawViewHolderImage(ViewHolder notificationViewHolder, InfoContent contentData)
+        private void DrawViewHolderImage(ViewHolder favoriteViewHolder, InfoContent contentData)
         {
             if (!string.IsNullOrEmpty(contentData.ImageUrl))
             {
                 var download = DownloadImage(contentData.ImageUrl, contentData.Id);
                 download.GetAwaiter().OnCompleted(() =>
                 {
-                    notificationViewHolder.NotificationImageView.SetImageBitmap(download.Result);
-                    notificationViewHolder.NotificationImageView.Visibility = ViewStates.Visible;
-                    notificationViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
+                    favoriteViewHolder.NotificationImageView.SetImageBitmap(download.Result);
+                    favoriteViewHolder.NotificationImageView.Visibility = ViewStates.Visible;
+                    favoriteViewHolder.NotificationImageView.Tag = contentData.ImageUrl;
                 });
             }
             else
             {
-                notificationViewHolder.NotificationImageView.Visibility = ViewStates.Gone;
-                notificationViewHolder.NotificationImageView.Tag = null;
+                favoriteViewHolder.NotificationImageView.Visibility = ViewStates.Gone;
+                favoriteViewHolder.NotificationImageView.Tag = null;
             }
         }
 

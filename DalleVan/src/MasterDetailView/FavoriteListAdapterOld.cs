@@ -83,51 +83,51 @@ namespace DalleVan.MasterDetailView
         {
             // Each field that is null, empty or not positive hides its view. A field with a value
             // sets its view back to Visible, so a recycled row shows it again.
-            var date = (FavoriteContent)item;
-            var docViewHolder = (ViewHolder)viewHolder;
-            if (!string.IsNullOrEmpty(date.Title))
+            var favoriteContent = (FavoriteContent)item;
+            var favoriteViewHolder = (ViewHolder)viewHolder;
+            if (!string.IsNullOrEmpty(favoriteContent.Title))
             {
-                docViewHolder.ContentTitle.Text = date.Title;
-                docViewHolder.ContentTitle.Visibility = ViewStates.Visible;
+                favoriteViewHolder.ContentTitle.Text = favoriteContent.Title;
+                favoriteViewHolder.ContentTitle.Visibility = ViewStates.Visible;
             }
             else
-                docViewHolder.ContentTitle.Visibility = ViewStates.Gone;
-            if (!string.IsNullOrEmpty(date.Description))
+                favoriteViewHolder.ContentTitle.Visibility = ViewStates.Gone;
+            if (!string.IsNullOrEmpty(favoriteContent.Description))
             {
-                docViewHolder.ReviewPreview.Text = date.Description;
-                docViewHolder.ReviewPreview.Visibility = ViewStates.Visible;
+                favoriteViewHolder.ReviewPreview.Text = favoriteContent.Description;
+                favoriteViewHolder.ReviewPreview.Visibility = ViewStates.Visible;
             }
             else
-                docViewHolder.ReviewPreview.Visibility = ViewStates.Gone;
+                favoriteViewHolder.ReviewPreview.Visibility = ViewStates.Gone;
             // The price is shown as the number followed by a euro sign, e.g. 12.5 becomes "12.5
             // €".
-            if (date.Price > 0)
+            if (favoriteContent.Price > 0)
             {
-                docViewHolder.Price.Text = date.Price+" €";
-                docViewHolder.Price.Visibility = ViewStates.Visible;
+                favoriteViewHolder.Price.Text = favoriteContent.Price+" €";
+                favoriteViewHolder.Price.Visibility = ViewStates.Visible;
             }
             else
-                docViewHolder.Price.Visibility = ViewStates.Gone;
+                favoriteViewHolder.Price.Visibility = ViewStates.Gone;
 
             // The placeholder is set first so a recycled row never briefly shows the previous
             // item's image.
-            docViewHolder.RowImageView.SetImageResource(Resource.Drawable.list_no_image_book);
+            favoriteViewHolder.RowImageView.SetImageResource(Resource.Drawable.list_no_image_book);
 
             // Images are fetched while drawing only until the list has scrolled for the first
             // time. After that, ListItemIdle fetches them for rows that are on screen.
             if(ListViewScrolled == false)
-                DrawViewHolderImage(docViewHolder,date); 
+                DrawViewHolderImage(favoriteViewHolder,favoriteContent); 
 
-            return docViewHolder;
+            return favoriteViewHolder;
         }
 
-        private void DrawViewHolderImage(ViewHolder bookViewHolder, FavoriteContent contentData)
+        private void DrawViewHolderImage(ViewHolder favoriteViewHolder, FavoriteContent contentData)
         {
             if (!string.IsNullOrEmpty(contentData.ImageUrl))
             {
                 // The download is keyed by the content id as well as the url and passed to
                 // DownloadImage.
-                bookViewHolder.RowImageView.Tag = contentData.ImageUrl;
+                favoriteViewHolder.RowImageView.Tag = contentData.ImageUrl;
                 Task<Bitmap> bitmap = DownloadImage(contentData.ImageUrl, contentData.Id);
                     
                     // The continuation runs when the download finishes, by which time the holder
@@ -135,19 +135,19 @@ namespace DalleVan.MasterDetailView
                     // for, and a late bitmap for another url is dropped.
                     bitmap.GetAwaiter().OnCompleted(() =>
                     {
-                        if (bookViewHolder.RowImageView.Tag?.ToString() != contentData.ImageUrl)
+                        if (favoriteViewHolder.RowImageView.Tag?.ToString() != contentData.ImageUrl)
                             return;
                         // Result rethrows here if the download failed.
-                        bookViewHolder.RowImageView.SetImageBitmap(bitmap.Result);
-                        bookViewHolder.RowImageView.Visibility = ViewStates.Visible;
-                        bookViewHolder.RowImageView.Tag = contentData.ImageUrl;
+                        favoriteViewHolder.RowImageView.SetImageBitmap(bitmap.Result);
+                        favoriteViewHolder.RowImageView.Visibility = ViewStates.Visible;
+                        favoriteViewHolder.RowImageView.Tag = contentData.ImageUrl;
                     }
                 );
             }
             else
             {
-                bookViewHolder.RowImageView.Visibility = ViewStates.Gone;
-                bookViewHolder.RowImageView.Tag = null;
+                favoriteViewHolder.RowImageView.Visibility = ViewStates.Gone;
+                favoriteViewHolder.RowImageView.Tag = null;
             }
         }
 
@@ -162,11 +162,11 @@ namespace DalleVan.MasterDetailView
             {
                 if(RowHolderList[i] != null)
                 {
-                    var c = (ViewHolder)RowHolderList[i];
+                    var viewHolder = (ViewHolder)RowHolderList[i];
                     // Only rows whose image view is on screen are downloaded, so rows skipped
                     // during a scroll fill in when it stops.
-                    if (c.RowImageView.IsShown == true)
-                        DrawViewHolderImage(c, (FavoriteContent)RowHolderList[i].DataItem);
+                    if (viewHolder.RowImageView.IsShown == true)
+                        DrawViewHolderImage(viewHolder, (FavoriteContent)RowHolderList[i].DataItem);
                 }
             }
         }
@@ -174,18 +174,18 @@ namespace DalleVan.MasterDetailView
 
         protected override void SelectItemView(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder view)
         {
-            var appModelloViewHolder = (ViewHolder)view;
+            var favoriteViewHolder = (ViewHolder)view;
             // A selected row gets a tinted background and a visible marker. UnSelectItemView
             // reverses both.
-            appModelloViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.ParseColor("#ebebfa"));
-            appModelloViewHolder.ListSigner.Visibility = ViewStates.Visible;
+            favoriteViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.ParseColor("#ebebfa"));
+            favoriteViewHolder.ListSigner.Visibility = ViewStates.Visible;
         }
 
         protected override void UnSelectItemView(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder view)
         {
-            ViewHolder appModelloViewHolder = (ViewHolder)view;
-            appModelloViewHolder.ListSigner.Visibility = ViewStates.Gone;
-            appModelloViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.White);
+            ViewHolder favoriteViewHolder = (ViewHolder)view;
+            favoriteViewHolder.ListSigner.Visibility = ViewStates.Gone;
+            favoriteViewHolder.BookRowContainer.SetBackgroundColor(Android.Graphics.Color.White);
         }
 
         protected override void UnSelectAllItemViews()

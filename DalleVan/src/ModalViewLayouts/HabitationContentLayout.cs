@@ -68,7 +68,7 @@ namespace DalleVan.ModalViewLayouts
 
         private RelativeLayout _contactHomeLayout;
         private TextView _contactHomeTitle;
-        private TextView _contactHomeDescriprion;
+        private TextView _contactHomeDescription;
 
 
         private RelativeLayout _contactYoutubeLayout;
@@ -99,7 +99,7 @@ namespace DalleVan.ModalViewLayouts
         private ImageButton _shareSocial;
 
         private RelativeLayout _header;
-        private List<int> _locationsWidthList;
+        private List<int> _carouselImageLeftEdges;
         private List<View> _carouselImageList;
         private int _imagesCount;
 
@@ -142,7 +142,7 @@ namespace DalleVan.ModalViewLayouts
         public HabitationContentLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             _context = context;
-            _locationsWidthList = new List<int>();
+            _carouselImageLeftEdges = new List<int>();
             _carouselImageList = new List<View>();
             _defaultSkin = new DefaultSkin();
         }
@@ -182,7 +182,7 @@ namespace DalleVan.ModalViewLayouts
 
             _contactHomeTitle = FindViewById<TextView>(Resource.Id.contact_home_title);
 
-            _contactHomeDescriprion = FindViewById<TextView>(Resource.Id.contact_home_description);
+            _contactHomeDescription = FindViewById<TextView>(Resource.Id.contact_home_description);
 
 
 
@@ -747,15 +747,15 @@ namespace DalleVan.ModalViewLayouts
             if (!ContentProvider.IsInternetConnectionAvailable())
             {
                 Uri uri = new Uri(stringUrl);
-                String[] test = uri.AbsolutePath.Split('/');
+                String[] urlSegments = uri.AbsolutePath.Split('/');
 
-                string imageContentId = test[test.Length - 2];
-                string imageFileName = test[test.Length - 1];
+                string folderName = urlSegments[urlSegments.Length - 2];
+                string imageFileName = urlSegments[urlSegments.Length - 1];
 
                 int j = stringUrl.LastIndexOf(".");
                 string extension = stringUrl.Substring(j + 1);
 
-                var file = System.IO.Path.Combine(System.IO.Path.Combine(_basePath, CONTENTS_FILES_DIR, imageContentId, _currentInfoContent.Id.ToString()), imageFileName);
+                var file = System.IO.Path.Combine(System.IO.Path.Combine(_basePath, CONTENTS_FILES_DIR, folderName, _currentInfoContent.Id.ToString()), imageFileName);
             }
         }
 
@@ -867,9 +867,9 @@ namespace DalleVan.ModalViewLayouts
         private void AppChooser(string package)
         {
 
-            var app = _context.PackageManager.GetLaunchIntentForPackage(package);
+            var launchIntent = _context.PackageManager.GetLaunchIntentForPackage(package);
 
-            if (app != null)
+            if (launchIntent != null)
             {
                 ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                 var intent = new Intent(Intent.ActionSend);

@@ -85,7 +85,7 @@ namespace DalleVan.ModalViewLayouts
         private RelativeLayout _header;
         private LinearLayout _linearImageContainer;
 
-        private List<int> _locationsWidthList;
+        private List<int> _carouselImageLeftEdges;
         private List<View> _carouselImageList;
         private int _imagesCount;
 
@@ -109,7 +109,7 @@ namespace DalleVan.ModalViewLayouts
         public InfoContentLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             _context = context;
-            _locationsWidthList = new List<int>();
+            _carouselImageLeftEdges = new List<int>();
             _carouselImageList = new List<View>();
             _defaultSkin = new GartaTo.Commons.UI.DefaultSkin();
         }
@@ -494,10 +494,10 @@ namespace DalleVan.ModalViewLayouts
                     {
                         if (_description.LineCount > 2)
                         {
-                            int _indexOfSecondLineEndCharacter = _description.Layout.GetLineEnd(1);
-                            _description.SetText(_currentInfoContent.Description.Substring(0, _indexOfSecondLineEndCharacter), TextView.BufferType.Normal);
+                            int lineEndIndex = _description.Layout.GetLineEnd(1);
+                            _description.SetText(_currentInfoContent.Description.Substring(0, lineEndIndex), TextView.BufferType.Normal);
                             _description.Visibility = ViewStates.Visible;
-                            _description2.SetText(_currentInfoContent.Description.Substring(_indexOfSecondLineEndCharacter), TextView.BufferType.Normal);
+                            _description2.SetText(_currentInfoContent.Description.Substring(lineEndIndex), TextView.BufferType.Normal);
                             _description2.Visibility = ViewStates.Visible;
                         }
                         else
@@ -822,8 +822,8 @@ namespace DalleVan.ModalViewLayouts
         private void AppChooser(string package)
         {
             var pm = _context.PackageManager;
-            var intentInstallYouTube = pm.GetLaunchIntentForPackage(package);
-            if (intentInstallYouTube != null)
+            var launchIntent = pm.GetLaunchIntentForPackage(package);
+            if (launchIntent != null)
             {
                 ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                 var shareActionIntent = new Intent();
@@ -865,29 +865,29 @@ namespace DalleVan.ModalViewLayouts
         {
             int x = 0;
             int[] location = new int[2];
-            _locationsWidthList.Clear();
+            _carouselImageLeftEdges.Clear();
             for (int i = 0; i < _carouselImageList.Count; i++)
             {
                 _carouselImageList[i].GetLocationOnScreen(location);
-                _locationsWidthList.Add(location[0]);
+                _carouselImageLeftEdges.Add(location[0]);
             }
 
             for (int i = 0; i < _carouselImageList.Count; i++)
             {
-                if (_locationsWidthList[i] > 0 && i > 0)
+                if (_carouselImageLeftEdges[i] > 0 && i > 0)
                 {
                     // The left image's position is 0 or negative, so its absolute value is the
                     // part hidden off screen.
-                    int widthOfVisibleLeftImage = _carouselImageList[i - 1].Width - Math.Abs(_locationsWidthList[i - 1]);
-                    int widthOfVisibleRightImage = _carouselImageList[i].Width - _locationsWidthList[i];
+                    int widthOfVisibleLeftImage = _carouselImageList[i - 1].Width - Math.Abs(_carouselImageLeftEdges[i - 1]);
+                    int widthOfVisibleRightImage = _carouselImageList[i].Width - _carouselImageLeftEdges[i];
                     if (widthOfVisibleLeftImage > widthOfVisibleRightImage)
                     {
-                        x = _locationsWidthList[i - 1];
+                        x = _carouselImageLeftEdges[i - 1];
                         break;
                     }
                     else
                     {
-                        x = _locationsWidthList[i];
+                        x = _carouselImageLeftEdges[i];
                         break;
                     }
 
