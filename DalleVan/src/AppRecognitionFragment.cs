@@ -182,8 +182,7 @@ namespace DalleVan
             ActivityManager activityManager = Activity.GetSystemService(Context.ActivityService) as ActivityManager;
             if (activityManager != null)
                 activityManager.GetMemoryInfo(mi);
-            var autilMem = mi.AvailMem;
-            return autilMem;
+            return mi.AvailMem;
 		}
 
         public void StartRecognition(bool firstRecognition)
@@ -194,8 +193,7 @@ namespace DalleVan
             _recognitionOptions = new RecognitionOptions(RecognitionOptions.RecognitionStorage.Local, RecognitionOptions.RecognitionMode.ContinuousScan, _cloudRecognitionInfo);
             StartRecognition(_recognitionOptions, this);
 
-            long autilMem =  GetCurrentFreeRAM();
-            SetFreeRAM(autilMem);
+            SetFreeRAM(GetCurrentFreeRAM());
 
             _recognitionWorkflow.Start(firstRecognition);
             
@@ -471,7 +469,7 @@ namespace DalleVan
                 
                 HideProgressBar();
 
-                ((Android.App.Activity)(MainTransacterActivity)Activity).OnBackPressed();
+                ((MainTransacterActivity)Activity).OnBackPressed();
                 return true;
             }
             return false;

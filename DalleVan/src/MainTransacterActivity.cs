@@ -177,7 +177,7 @@ namespace DalleVan
             // Converts pixels to dp. For example, 1080 px at density 2.625 gives about 411 dp,
             // which is a phone layout, while 1600 px at density 2.0 gives 800 dp, which is
             // two-pane.
-            var screenWidth = (float)Resources.DisplayMetrics.WidthPixels / (float)Resources.DisplayMetrics.Density;
+            var screenWidth = (float)Resources.DisplayMetrics.WidthPixels / Resources.DisplayMetrics.Density;
             if (screenWidth >= 600) { _twoPane = true; }
             else { _twoPane = false; }
 
@@ -734,8 +734,7 @@ namespace DalleVan
             {
                 try
                 {
-                    var cView = contentViewTask.Result;
-                    ShowContentView(cView, contentToShow);
+                    ShowContentView(contentViewTask.Result, contentToShow);
                 }
                 catch (Exception e)
                 {
@@ -917,9 +916,8 @@ namespace DalleVan
                     if (contentToShow.ContentType == 1)
                     {
                         //Load the linked info content
-                        var infoContentTask = Provider.GetDataProvider(this).
+                        var infoContent = await Provider.GetDataProvider(this).
                             GetInfoContentData(contentToShow.Id, new GartaTo.Commons.Logic.DataProvider.SearchDataOptions(GartaTo.Commons.Logic.DataProvider.DataSearchMode.FirstOnline));
-                        var infoContent = await infoContentTask;
                         contentToShow = infoContent.Content;
                         if (infoContent.Skin != null)
                             skinToShow = infoContent.Skin;
@@ -957,7 +955,7 @@ namespace DalleVan
                 RestoreDefaultAppSkin();
             }
 
-            return (View)layout;
+            return layout;
 
         }
         #region Permissions
@@ -1162,7 +1160,7 @@ namespace DalleVan
         }
         public async Task ShowEventContent(Content content, ItemDetailFragment fragmentDetail)
         {
-            View layout = ((Activity)this).LayoutInflater.Inflate(Resource.Layout.ModalView_GenericContent, null);
+            View layout = LayoutInflater.Inflate(Resource.Layout.ModalView_GenericContent, null);
             TextView titleView = layout.FindViewById<TextView>(Resource.Id.ModalView_GenericContent_Title);
             TextView contentView = layout.FindViewById<TextView>(Resource.Id.ModalView_GenericContent_Content);
             var closeButton = layout.FindViewById<Button>(Resource.Id.ModalView_GenericContent_Close_Button);
@@ -1227,8 +1225,7 @@ namespace DalleVan
 
         private int GetScreenHeight()
         {
-            var windowManager = WindowManager;
-            var display = windowManager.DefaultDisplay;
+            var display = WindowManager.DefaultDisplay;
 
             var size = new Android.Graphics.Point();
             display.GetSize(size);
@@ -1269,9 +1266,7 @@ namespace DalleVan
             }
             else if (item is string) //Only imageUrl
             {
-                string s = (string)item;
-
-                ShowHouseDetail(s);
+                ShowHouseDetail((string)item);
                 return;
 
             }

@@ -44,7 +44,7 @@ namespace DalleVan
            // The indexer throws for an id not in the dictionary; OnMapReady registers each marker
            // right after adding it.
            var content = _markersContent[marker.Id];
-            _act.ShowModalView((Content)content.Content, false, marker.Id);
+            _act.ShowModalView(content.Content, false, marker.Id);
             return true;
         }
     }
@@ -143,8 +143,8 @@ namespace DalleVan
                     foreach (InfoContentData infoContentData in _infoContentDataList)
                     {
                         MarkerOptions options = new MarkerOptions();
-                        options.SetPosition(new LatLng((double)((GeoContent)infoContentData.Content).Latitude, ((GeoContent)infoContentData.Content).Longitude));
-                        options.SetTitle(((Content)infoContentData.Content).Title);
+                        options.SetPosition(new LatLng(infoContentData.Content.Latitude, infoContentData.Content.Longitude));
+                        options.SetTitle(infoContentData.Content.Title);
                         var marker = googleMap.AddMarker(options);
                         markersContent.Add(marker.Id, infoContentData);
                         builder.Include(options.Position);

@@ -64,7 +64,7 @@ namespace DalleVan
             var pdfFileName = Intent.GetStringExtra("pdfFileName");
             var url = Intent.GetStringExtra("pdfUrl");
 
-            var pdfRecordId = Intent.GetIntExtra("pdfRecordId", (int)0);
+            var pdfRecordId = Intent.GetIntExtra("pdfRecordId", 0);
 
 
 

@@ -114,7 +114,7 @@ namespace DalleVan.MasterDetailView
         {
 
             View rootView = inflater.Inflate(Resource.Layout.activity_contents_list, container, false);
-            _itemList = (ListView)rootView.FindViewById<ListView>(Resource.Id.contentList);
+            _itemList = rootView.FindViewById<ListView>(Resource.Id.contentList);
 
             _progressBar = rootView.FindViewById<ProgressBar>(Resource.Id.progressBar);
             _progressBar.Visibility = ViewStates.Visible;

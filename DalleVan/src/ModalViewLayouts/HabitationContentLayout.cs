@@ -407,12 +407,11 @@ namespace DalleVan.ModalViewLayouts
                             ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                             // The decimal comma is swapped for a point because ToString follows
                             // the device culture. For example, 45,4642 becomes 45.4642, which the
-                            // maps URL needs. The cast to GeoContent fails for any InfoContent
-                            // that is not a GeoContent.
+                            // maps URL needs.
                             var uri = Android.Net.Uri.Parse("http://maps.google.com/maps?&saddr=" + userLocation.Latitude.ToString().Replace(",", ".")
                                                                        + "," + userLocation.Longitude.ToString().Replace(",", ".") + "&daddr="
-                                                                       + ((GeoContent)_currentInfoContent).Latitude.ToString().Replace(",", ".") + ","
-                                                                       + ((GeoContent)_currentInfoContent).Longitude.ToString().Replace(",", "."));
+                                                                       + _currentInfoContent.Latitude.ToString().Replace(",", ".") + ","
+                                                                       + _currentInfoContent.Longitude.ToString().Replace(",", "."));
                             Intent intent = new Intent(Intent.ActionView, uri);
                             _context.StartActivity(intent);
                         }
@@ -1060,8 +1059,8 @@ namespace DalleVan.ModalViewLayouts
                 ((MainTransacterActivity)_context).IsOnPauseFromIntent = true;
                 var uri = Android.Net.Uri.Parse("http://maps.google.com/maps?&saddr=" + userLocation.Latitude.ToString().Replace(",", ".")
                                                               + "," + userLocation.Longitude.ToString().Replace(",", ".") + "&daddr="
-                                                              + ((GeoContent)_currentInfoContent).Latitude.ToString().Replace(",", ".") + ","
-                                                              + ((GeoContent)_currentInfoContent).Longitude.ToString().Replace(",", "."));
+                                                              + _currentInfoContent.Latitude.ToString().Replace(",", ".") + ","
+                                                              + _currentInfoContent.Longitude.ToString().Replace(",", "."));
                 Intent intent = new Intent(Intent.ActionView, uri);
                 _context.StartActivity(intent);
             }

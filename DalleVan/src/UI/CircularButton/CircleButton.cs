@@ -58,9 +58,7 @@ namespace DalleVan.UI.CircularButton
             }
 
             // Index 1 is the transition time, defaulting to 0.
-            int transTimeAttr = (int)typedArray.GetInteger(1, 0);
-
-            transitionTime = transTimeAttr;
+            transitionTime = typedArray.GetInteger(1, 0);
 
             // The typed array is recycled only after both values are read; reading after this is
             // not allowed.
