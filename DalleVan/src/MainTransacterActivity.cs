@@ -913,7 +913,7 @@ namespace DalleVan
                 {
                     // For ContentType 1, the linked info content is fetched from the remote
                     // source first, else the local copy, and it replaces the content being shown.
-                    if (contentToShow.ContentType == 1)
+                    if (contentToShow.ContentType == BaseInfoContent.INFO_CONTENT_TYPE)
                     {
                         //Load the linked info content
                         var infoContent = await Provider.GetDataProvider(this).
@@ -1069,7 +1069,7 @@ namespace DalleVan
 
 				// Forwarded to the map fragment. This assumes goMap has already created
 				// mapFragment.
-				case DalleVan.Utils.Constants.Permission_Write_External_Storage:
+				case DalleVan.Utils.Constants.Permission_Map_Location:
 					{
 						mapFragment.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 					}

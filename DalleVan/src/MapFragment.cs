@@ -52,7 +52,7 @@ namespace DalleVan
     [Activity(Label = "@string/app_name", MainLauncher = true, Icon = "@drawable/icona")]
 	public class MapFragment : Fragment, IOnMapReadyCallback
 	{
-        private const int REQUEST_GEO_PERMISSION_ID = 654;
+        private const int REQUEST_GEO_PERMISSION_ID = DalleVan.Utils.Constants.Permission_Map_Location;
 
         /// <summary>
         /// Shared by reference with MarkerClickListener, so clearing and refilling it here is seen
@@ -180,7 +180,7 @@ namespace DalleVan
             try
             {
                 // Asks for remote data first, else the local copy; a null result or a Java exception both yield null.
-                _infoContentDataList = await Provider.GetDataProvider(Activity.ApplicationContext).GetInfoContentsData(new DataProvider.InfoContentsDataFilters(3, 0, false, DataProvider.DataSearchMode.FirstOnline));
+                _infoContentDataList = await Provider.GetDataProvider(Activity.ApplicationContext).GetInfoContentsData(new DataProvider.InfoContentsDataFilters(DalleVan.ModalViewLayouts.Constants.CONTENT_VIEW_INFO_CONTENT_WITH_BACKGROUND_IMAGE, 0, false, DataProvider.DataSearchMode.FirstOnline));
                 if (_infoContentDataList != null)
                 {
                     return _infoContentDataList;

@@ -1077,7 +1077,7 @@ namespace DalleVan.ModalViewLayouts
         private double _userLongitude;
 
         protected LocationManager _locationManager;
-        private const int REQUEST_GEO_PERMISSION_ID = 14;
+        private const int REQUEST_GEO_PERMISSION_ID = DalleVan.ModalViewLayouts.Constants.REQUEST_PERMISSIONS_REQUEST_CODE_INFO_GEO;
 
         private FavoriteContent _favoriteContent;
         private ImageButton _favoriteSocial;

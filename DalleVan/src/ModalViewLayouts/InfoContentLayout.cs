@@ -1088,7 +1088,7 @@ namespace DalleVan.ModalViewLayouts
 
         }
 
-        private const int REQUEST_GEO_PERMISSION_ID = 14;
+        private const int REQUEST_GEO_PERMISSION_ID = DalleVan.ModalViewLayouts.Constants.REQUEST_PERMISSIONS_REQUEST_CODE_INFO_GEO;
 
         private GartaTo.Models.FavoriteContent _favoriteContent;
         private bool _favoriteSocialClicked;

@@ -8,6 +8,6 @@ namespace DalleVan.Utils
     /// </summary>
     public static class Constants
     {
-        public const int Permission_Write_External_Storage = 654;
+        public const int Permission_Map_Location = 654;
     }
 }
