@@ -1,4 +1,4 @@
-// Java binding type missing from the first commit (issue 4), written like its neighbours with only the members its callers use.
+// Java binding type written like its neighbours, with only the members its callers use.
 using System;
 using Android.Runtime;
 
