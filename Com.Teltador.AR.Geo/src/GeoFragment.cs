@@ -102,11 +102,11 @@ namespace Com.Teltador.AR.Geo {
 			// The managed list is copied into a new Java list whose local reference this
 			// constructor owns. It must be freed in the finally block below, on both the success
 			// and the exception paths.
-			IntPtr __p1 = global::Android.Runtime.JavaList<global::Com.Teltador.AR.Geo.GeoElement>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Teltador.AR.Geo.GeoElement>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
-				__args [1] = new JValue (__p1);
+				__args [1] = new JValue (native_p1);
 				// The list handle, not the managed list, goes into the argument block, so the Java
 				// side sees the converted copy.
 				if (GetType () != typeof (GeoFragment)) {
@@ -126,7 +126,7 @@ namespace Com.Teltador.AR.Geo {
 			} finally {
 				// The local reference is deleted before the peers are kept alive. Leaving it out
 				// would leak one JNI local reference per construction.
-				JNIEnv.DeleteLocalRef (__p1);
+				JNIEnv.DeleteLocalRef (native_p1);
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
 			}

@@ -513,15 +513,15 @@ namespace Com.Teltador.AR.Recognition.Data
 				id_getDateFromWsDateString = JNIEnv.GetStaticMethodID (class_ref, "getDateFromWsDateString", "(Ljava/lang/String;)Ljava/util/Date;");
 			// The date string becomes a local reference that the finally block releases after the
 			// call.
-			IntPtr nativeDate = JNIEnv.NewString (wsDate);
+			IntPtr nativeWsDate = JNIEnv.NewString (wsDate);
 			try {
 				JValue* args = stackalloc JValue [1];
-				args [0] = new JValue (nativeDate);
+				args [0] = new JValue (nativeWsDate);
 				// The Java Date is returned through TransferLocalRef, so the wrapper owns its
 				// local reference.
 				return Java.Lang.Object.GetObject<Java.Util.Date> (JNIEnv.CallStaticObjectMethod (class_ref, id_getDateFromWsDateString, args), JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (nativeDate);
+				JNIEnv.DeleteLocalRef (nativeWsDate);
 			}
 		}
 
