@@ -57,9 +57,8 @@ namespace Com.Android.Volley {
             // TransferLocalRef hands the returned local reference to the wrapper, which then owns
             // and releases it.
             global::Com.Android.Volley.Response __ret = Java.Lang.Object.GetObject<global::Com.Android.Volley.Response> (JNIEnv.CallObjectMethod  (Handle, id_parseNetworkResponse_Lcom_android_volley_NetworkResponse_, __args), JniHandleOwnership.TransferLocalRef);
-            global::Com.Android.Volley.Response __retVal = __ret;
             GC.KeepAlive (p0);
-            return __retVal;
+            return __ret;
         }
 
     }

@@ -513,7 +513,7 @@ namespace Com.Android.Volley.Toolbox {
 				global::Com.Android.Volley.Toolbox.ImageLoader.IImageListener __this = global::Java.Lang.Object.GetObject<global::Com.Android.Volley.Toolbox.ImageLoader.IImageListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The error is borrowed from the Java caller, so the wrapper does not free it.
 				global::Com.Android.Volley.VolleyError p0 = global::Java.Lang.Object.GetObject<global::Com.Android.Volley.VolleyError> (native_p0, JniHandleOwnership.DoNotTransfer);
-				((Response.IErrorListener) __this).OnErrorResponse (p0);
+				__this.OnErrorResponse (p0);
 			}
 #pragma warning restore 0169
 

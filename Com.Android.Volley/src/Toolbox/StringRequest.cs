@@ -208,11 +208,10 @@ namespace Com.Android.Volley.Toolbox {
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Android.Volley.Response> (JNIEnv.CallObjectMethod  (Handle, id_parseNetworkResponse_Lcom_android_volley_NetworkResponse_, __args), JniHandleOwnership.TransferLocalRef);
 			else
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Android.Volley.Response> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parseNetworkResponse", "(Lcom/android/volley/NetworkResponse;)Lcom/android/volley/Response;"), __args), JniHandleOwnership.TransferLocalRef);
-			global::Com.Android.Volley.Response __rsval = __ret;
 			// Keeps the argument's wrapper alive until the Java call has finished using its
 			// handle.
 			GC.KeepAlive (response);
-			return __rsval;
+			return __ret;
 		}
 
 	}

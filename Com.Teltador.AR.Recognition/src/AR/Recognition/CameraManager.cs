@@ -309,10 +309,7 @@ namespace Com.Teltador.AR.Recognition {
 			set {
 				if (externalProcessor_jfieldId == IntPtr.Zero)
 					externalProcessor_jfieldId = JNIEnv.GetFieldID (class_ref, "externalProcessor", "Lcom/teltador/ar/recognition/ExternalComputerVisionProcessor;");
-				// The interface is cast to IJavaObject to reach its handle. An implementation not
-				// backed by a Java object throws InvalidCastException here. A null value passes
-				// the cast.
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((global::Android.Runtime.IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, externalProcessor_jfieldId, native_value);
 				} finally {

@@ -634,9 +634,7 @@ namespace Com.Teltador.AR.Recognition {
 		{
 			global::Com.Teltador.AR.Recognition.IRecognitionListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Recognition.IRecognitionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			// The cast makes the call go through the INetworkInfoProvider interface mapping that
-			// this listener implements.
-			return ((global::Com.Teltador.AR.Recognition.INetworkInfoProvider) __this).IsConnectionAvailable (p0);
+			return __this.IsConnectionAvailable (p0);
 		}
 
 		/// <summary>

@@ -289,7 +289,7 @@ namespace Com.Teltador.AR.Rendering {
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).ARLogoFound (p0, p1);
+			__this.ARLogoFound (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -318,7 +318,7 @@ namespace Com.Teltador.AR.Rendering {
 		static void n_CloudMarkerNotFound (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).CloudMarkerNotFound ();
+			__this.CloudMarkerNotFound ();
 		}
 #pragma warning restore 0169
 
@@ -342,7 +342,7 @@ namespace Com.Teltador.AR.Rendering {
 		static void n_ExecutingCloudSearch (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).ExecutingCloudSearch ();
+			__this.ExecutingCloudSearch ();
 		}
 #pragma warning restore 0169
 
@@ -366,7 +366,7 @@ namespace Com.Teltador.AR.Rendering {
 		static void n_InternetConnectionNeeded (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).InternetConnectionNeeded ();
+			__this.InternetConnectionNeeded ();
 		}
 #pragma warning restore 0169
 
@@ -391,7 +391,7 @@ namespace Com.Teltador.AR.Rendering {
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).MarkerEngineToUpdate (p0);
+			__this.MarkerEngineToUpdate (p0);
 		}
 #pragma warning restore 0169
 
@@ -420,7 +420,7 @@ namespace Com.Teltador.AR.Rendering {
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Teltador.AR.Recognition.Items.Marker p0 = global::Java.Lang.Object.GetObject<Com.Teltador.AR.Recognition.Items.Marker> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).MarkerFound (p0);
+			__this.MarkerFound (p0);
 		}
 #pragma warning restore 0169
 
@@ -448,7 +448,7 @@ namespace Com.Teltador.AR.Rendering {
 		static void n_MarkerNotFound (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).MarkerNotFound ();
+			__this.MarkerNotFound ();
 		}
 #pragma warning restore 0169
 
@@ -473,7 +473,7 @@ namespace Com.Teltador.AR.Rendering {
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Teltador.AR.Recognition.IRecognitionListener) __this).MarkerTrackingLost (p0);
+			__this.MarkerTrackingLost (p0);
 		}
 #pragma warning restore 0169
 
@@ -502,9 +502,8 @@ namespace Com.Teltador.AR.Rendering {
 		{
 			global::Com.Teltador.AR.Rendering.IRenderingListener __this = global::Java.Lang.Object.GetObject<global::Com.Teltador.AR.Rendering.IRenderingListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			// The result goes back to Java as its boolean return value. The call is routed through
-			// INetworkInfoProvider, so the managed listener must implement that interface too.
-			bool __ret = ((global::Com.Teltador.AR.Recognition.INetworkInfoProvider) __this).IsConnectionAvailable (p0);
+			// The result goes back to Java as its boolean return value.
+			bool __ret = __this.IsConnectionAvailable (p0);
 			return __ret;
 		}
 #pragma warning restore 0169
