@@ -9,7 +9,7 @@ using Android.Webkit;
 
 namespace DalleVan
 {
-	[Activity(Label = "@string/app_name", MainLauncher = true, Icon = "@drawable/icona")]
+	[Activity(Label = "@string/app_name", Icon = "@drawable/icona")]
     public class InfoFragment : Fragment
     {
         private WebView infoView;

@@ -49,7 +49,7 @@ namespace DalleVan
         }
     }
 
-    [Activity(Label = "@string/app_name", MainLauncher = true, Icon = "@drawable/icona")]
+    [Activity(Label = "@string/app_name", Icon = "@drawable/icona")]
 	public class MapFragment : Fragment, IOnMapReadyCallback
 	{
         private const int REQUEST_GEO_PERMISSION_ID = DalleVan.Utils.Constants.Permission_Map_Location;
