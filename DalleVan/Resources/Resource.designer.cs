@@ -54,9 +54,11 @@ namespace DalleVan
         {
             public const int action_open_event = 0x7F080000;
             public const int arView = 0x7F080001;
+            public const int author = 0x7F08006B;
             public const int ball1 = 0x7F080002;
             public const int ball2 = 0x7F080003;
             public const int ball3 = 0x7F080004;
+            public const int bookRowContainer = 0x7F08006C;
             public const int btn_skip = 0x7F080005;
             public const int ButtonBuy = 0x7F080006;
             public const int buy = 0x7F080007;
@@ -93,6 +95,7 @@ namespace DalleVan
             public const int content_title = 0x7F080026;
             public const int contentList = 0x7F080027;
             public const int contentPrice = 0x7F080028;
+            public const int contentTitle = 0x7F08006D;
             public const int currentContainerView = 0x7F080029;
             public const int currentContainerViewColor = 0x7F08002A;
             public const int description = 0x7F08002B;
@@ -119,6 +122,7 @@ namespace DalleVan
             public const int linear_image = 0x7F08003F;
             public const int linearContainer = 0x7F080040;
             public const int list_address_btn = 0x7F080041;
+            public const int listSigner = 0x7F08006E;
             public const int listTitle = 0x7F080042;
             public const int map_view = 0x7F08011F;
             public const int mapView = 0x7F080043;
@@ -137,10 +141,12 @@ namespace DalleVan
             public const int progress_pdf = 0x7F080050;
             public const int progressBar = 0x7F080051;
             public const int reviewInfo = 0x7F080052;
+            public const int reviewPreview = 0x7F08006F;
             public const int rowImageView = 0x7F080053;
             public const int scrollableScroll = 0x7F080054;
             public const int scrollview = 0x7F080055;
             public const int secondRoom = 0x7F080056;
+            public const int series = 0x7F080070;
             public const int share_button = 0x7F080057;
             public const int share_social = 0x7F080058;
             public const int similarHouses = 0x7F080059;
@@ -160,6 +166,7 @@ namespace DalleVan
             public const int toolbar = 0x7F080067;
             public const int tutorialVideoView = 0x7F080068;
             public const int video = 0x7F080069;
+            public const int vote = 0x7F080071;
             public const int webview = 0x7F08006A;
         }
 

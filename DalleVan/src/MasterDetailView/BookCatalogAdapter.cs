@@ -147,12 +147,18 @@ namespace DalleVan.MasterDetailView
 
         protected override BaseViewHolder CreateViewHolder(int viewHolderPosition, object item, View rowLayout)
         {
-            // Only the image and title container are looked up here, so any other view property
-            // used in drawing stays null unless set elsewhere.
             var viewHolder = new ViewHolder(viewHolderPosition, item)
             {
                 RowImageView = rowLayout.FindViewById<ImageView>(Resource.Id.rowImageView),
+                BookRowContainer = rowLayout.FindViewById<RelativeLayout>(Resource.Id.bookRowContainer),
                 TitleLayoutContainer = rowLayout.FindViewById<RelativeLayout>(Resource.Id.titleLayoutContainer),
+                ContentTitle = rowLayout.FindViewById<TextView>(Resource.Id.contentTitle),
+                ReviewPreview = rowLayout.FindViewById<TextView>(Resource.Id.reviewPreview),
+                Author = rowLayout.FindViewById<TextView>(Resource.Id.author),
+                Series = rowLayout.FindViewById<TextView>(Resource.Id.series),
+                Vote = rowLayout.FindViewById<TextView>(Resource.Id.vote),
+                Price = rowLayout.FindViewById<Button>(Resource.Id.price),
+                ListSigner = rowLayout.FindViewById<View>(Resource.Id.listSigner),
                 Book = (InfoContentData) item
             };
 

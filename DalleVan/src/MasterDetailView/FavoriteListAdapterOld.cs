@@ -76,7 +76,17 @@ namespace DalleVan.MasterDetailView
 
         protected override DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder CreateViewHolder(int viewHolderPosition, object item, View rowLayout)
         {
-            return new ViewHolder(viewHolderPosition, item) { FavoriteContent = (FavoriteContent)item};
+            return new ViewHolder(viewHolderPosition, item)
+            {
+                RowImageView = rowLayout.FindViewById<ImageView>(Resource.Id.rowImageView),
+                BookRowContainer = rowLayout.FindViewById<RelativeLayout>(Resource.Id.bookRowContainer),
+                TitleLayoutContainer = rowLayout.FindViewById<RelativeLayout>(Resource.Id.titleLayoutContainer),
+                ContentTitle = rowLayout.FindViewById<TextView>(Resource.Id.contentTitle),
+                ReviewPreview = rowLayout.FindViewById<TextView>(Resource.Id.reviewPreview),
+                Price = rowLayout.FindViewById<Button>(Resource.Id.price),
+                ListSigner = rowLayout.FindViewById<View>(Resource.Id.listSigner),
+                FavoriteContent = (FavoriteContent)item
+            };
         }
 
         protected override DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder DrawViewHolder(DalleVan.MasterDetailView.MasterDetailBaseAdapter.BaseViewHolder viewHolder, object item)
