@@ -180,7 +180,7 @@ namespace GartaTo.Commons.Data
         {
             lock (locker) {
                 var l = GetAccounts ();
-                return (l.Count > 0) ? l[0] : null;
+                return l.Find (a => a.Id == accountId);
             }
         }
         internal List<GartaTo.Models.User.Account> GetAccounts() 

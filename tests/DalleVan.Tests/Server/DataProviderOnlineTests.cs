@@ -153,6 +153,10 @@ namespace DalleVan.Tests.Server
                 Assert.Equal(AuthenticationResult.Success,
                     await provider.AuthenticateUser(new User.Account { Id = "anna@example.com" }, new User { Username = "anna" }));
                 Assert.Equal(7, provider.GetLoggedUser().Id);
+
+                // A second account of the same user is kept beside the first.
+                await provider.AuthenticateUser(new User.Account { Id = "anna@work.example" }, new User { Username = "anna" });
+                Assert.Equal(new[] { "anna@example.com", "anna@work.example" }, provider.GetLoggedUserAccounts().Select(a => a.Id).OrderBy(id => id));
             }
         }
 
