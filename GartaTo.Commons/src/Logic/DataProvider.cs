@@ -147,6 +147,7 @@ namespace GartaTo.Commons.Logic
                         content.ToUpdate = true;
                     }
                 }
+                else if (GetLoggedUser() != null) content.ToUpdate = true;
                 _localStorage.SetFavoriteContent(content);
                 if (contentSkin != null) _localStorage.SetAppSkin(contentSkin);
             }
@@ -169,6 +170,11 @@ namespace GartaTo.Commons.Logic
                         content.ToDelete = true;
                         _localStorage.SetFavoriteContent(content);
                     }
+                }
+                else if (GetLoggedUser() != null)
+                {
+                    content.ToDelete = true;
+                    _localStorage.SetFavoriteContent(content);
                 }
                 if (!content.ToDelete) _localStorage.DeleteFavoriteContent(content.Id);
             }
@@ -200,6 +206,7 @@ namespace GartaTo.Commons.Logic
                         content.ToUpdate = true;
                     }
                 }
+                else if (GetLoggedUser() != null) content.ToUpdate = true;
                 _localStorage.SetLikedContent(content);
             }
         }
@@ -221,6 +228,11 @@ namespace GartaTo.Commons.Logic
                         content.ToDelete = true;
                         _localStorage.SetLikedContent(content);
                     }
+                }
+                else if (GetLoggedUser() != null)
+                {
+                    content.ToDelete = true;
+                    _localStorage.SetLikedContent(content);
                 }
                 if (!content.ToDelete) _localStorage.DeleteLikedContent(content.Id);
             }

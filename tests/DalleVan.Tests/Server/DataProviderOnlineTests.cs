@@ -189,22 +189,29 @@ namespace DalleVan.Tests.Server
         }
 
         [Fact]
-        public async Task UserDataSyncSendsWhatChangedWhileTheServerWasDown()
+        public async Task UserDataSyncSendsWhatChangedWhileTheServerWasDownOrTheDeviceOffline()
         {
             using (var server = new TestServer())
             {
                 var provider = await LoggedIn(server);
                 await provider.SaveFavoriteContent(Favourite(3), null);
+                await provider.SaveLikedContent(new LikedContent(5, "L", 1, 3, "d", null, 0, 0, 0, 0));
 
                 server.Device.BaseUri = "http://127.0.0.1:" + TestDevice.ClosedPort();
                 await provider.SaveFavoriteContent(Favourite(1), null);
                 await provider.RemoveFavoriteContent(provider.GetFavoriteContent(3));
                 Assert.Equal(3, Assert.Single(server.Data.User(7).Favorites).Id);
 
+                server.Device.Online = false;
+                await provider.SaveLikedContent(new LikedContent(3, "L", 1, 3, "d", null, 0, 0, 0, 0));
+                await provider.RemoveLikedContent(provider.GetLikedContents().Single(l => l.Id == 5));
+
                 server.Device.BaseUri = server.BaseUri;
+                server.Device.Online = true;
                 await provider.SyncUserData();
                 Assert.Equal(1, Assert.Single(server.Data.User(7).Favorites).Id);
                 Assert.Equal(1, Assert.Single(provider.GetFavoriteContents()).Id);
+                Assert.Equal(3, Assert.Single(server.Data.User(7).Likes).Id);
             }
         }
 
