@@ -95,12 +95,13 @@ namespace DalleVan
         private Dictionary<int, IContentLayout> _modalViewLayouts = new Dictionary<int, IContentLayout>();
         /// <summary>
         /// Holds the fragment that the go* and Init* methods last showed, and lets them return
-        /// early on a repeat. This is separate from _step, which only the drawer clicks update.
+        /// early on a repeat. The geo fragment, which has no step of its own, sets None.
         /// </summary>
         private FragmentStep _currentFragmentStep = FragmentStep.None;
         /// <summary>
-        /// Holds the drawer entry last tapped in OnClick. It starts as None (-1) because enum
-        /// fields default to 0, which is ArView.
+        /// Holds the drawer entry last tapped in OnClick, or the step that the recognition and
+        /// geo fragments set when they open by other ways. It starts as ArView (0, the enum
+        /// default).
         /// </summary>
         private FragmentStep _step;
 
@@ -557,7 +558,7 @@ namespace DalleVan
 
             _isInRecognition = true;
             _showingContent = false;
-            _currentFragmentStep = FragmentStep.ArView;
+            _currentFragmentStep = _step = FragmentStep.ArView;
         }
 
         public void goMap()
@@ -611,6 +612,7 @@ namespace DalleVan
             _ = ShowToolBar();
             ChangeFragment(_geoFragment);
             _isInRecognition = false;
+            _currentFragmentStep = _step = FragmentStep.None;
         }
         /// <summary>
         /// Location permissions follow the same pattern as the camera flow. The fragment opens at
