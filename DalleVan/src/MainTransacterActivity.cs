@@ -1452,6 +1452,8 @@ namespace DalleVan
         public void OnPlayVideoClick(String videoUrl)
         {
             _videoRelativeLayout.Visibility = ViewStates.Visible;
+            // When the video ends, the screen goes back to the orientation that OnCreate chose.
+            var screenOrientation = _twoPane ? Android.Content.PM.ScreenOrientation.SensorLandscape : Android.Content.PM.ScreenOrientation.Portrait;
             try
             {
                 RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
@@ -1467,28 +1469,28 @@ namespace DalleVan
                     _videoView.Start();
                     _videoView.Completion += (object sender, EventArgs completion) =>
                     {
-                        RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                        RequestedOrientation = screenOrientation;
                         _videoRelativeLayout.Visibility = ViewStates.Gone;
                     };
                     _videoView.ViewDetachedFromWindow += (object sender, View.ViewDetachedFromWindowEventArgs view) =>
                     {
-                        if (RequestedOrientation != Android.Content.PM.ScreenOrientation.Portrait)
+                        if (RequestedOrientation != screenOrientation)
                         {
-                            RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                            RequestedOrientation = screenOrientation;
                         }
                         _videoRelativeLayout.Visibility = ViewStates.Gone;
                     };
                 };
                 _videoView.Error += (object _, MediaPlayer.ErrorEventArgs e) =>
                 {
-                    RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                    RequestedOrientation = screenOrientation;
                     _videoRelativeLayout.Visibility = ViewStates.Gone;
                 };
             }
             catch (Java.Lang.Exception ex)
             {
                 Android.Util.Log.Error("Error", ex.Message + "  " + ex.StackTrace);
-                RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                RequestedOrientation = screenOrientation;
                 _videoRelativeLayout.Visibility = ViewStates.Gone;
             }
         }
@@ -1639,7 +1641,7 @@ namespace DalleVan
                     if (!_twoPane)
                         RenderingNativeWrapper.ForceVideoAngle(0);
                     else
-                        RenderingNativeWrapper.ForceVideoAngle(360);
+                        RenderingNativeWrapper.ForceVideoAngle(270);
                 }
 
             }

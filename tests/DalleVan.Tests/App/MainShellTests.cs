@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.Gms.Maps;
 using Android.Graphics;
 using Android.Hardware;
@@ -183,6 +184,38 @@ namespace DalleVan.Tests.App
             Assert.True(AndroidDevice.WaitUntil(() => RenderingNativeWrapperSide.ForcedVideoAngle == 90));
             AndroidDevice.Sensor(SensorType.Accelerometer, 0, -9.8f, 0);
             Assert.True(AndroidDevice.WaitUntil(() => RenderingNativeWrapperSide.ForcedVideoAngle == 270));
+        }
+
+        [Fact]
+        public void AWideScreenTurnsTheVideoAQuarterBehindThePhoneAndGoesBackToLandscapeAfterIt()
+        {
+            // A second shell over the first, on a screen 800 dp wide.
+            int width = AndroidDevice.ScreenWidth;
+            float density = AndroidDevice.Density;
+            MainTransacterActivity main = null;
+            try
+            {
+                AndroidDevice.ScreenWidth = 1600;
+                AndroidDevice.Density = 2;
+                main = (MainTransacterActivity)AndroidDevice.Start(new Intent(Application.Context, typeof(MainTransacterActivity)));
+                Assert.Equal(ScreenOrientation.SensorLandscape, main.RequestedOrientation);
+                // On its side with the roll below zero, where a phone turns the video to 0.
+                AndroidDevice.Sensor(SensorType.MagneticField, 0, 20, -40);
+                AndroidDevice.Sensor(SensorType.Accelerometer, 9.8f, 0, 0);
+                Assert.True(AndroidDevice.WaitUntil(() => RenderingNativeWrapperSide.ForcedVideoAngle == 270), "angle " + RenderingNativeWrapperSide.ForcedVideoAngle);
+
+                AndroidDevice.Run(() => main.OnPlayVideoClick("https://media.example/colosseo.mp4"));
+                Assert.Equal(ScreenOrientation.Portrait, main.RequestedOrientation);
+                AndroidDevice.Run(() => main.FindViewById<VideoView>(Resource.Id.video).Complete());
+                Assert.Equal(ScreenOrientation.SensorLandscape, main.RequestedOrientation);
+            }
+            finally
+            {
+                AndroidDevice.ScreenWidth = width;
+                AndroidDevice.Density = density;
+                AndroidDevice.Run(() => { if (main != _app.Main) main?.Finish(); });
+                AndroidDevice.RunUntilIdle();
+            }
         }
     }
 }
