@@ -202,7 +202,7 @@ namespace DalleVan.Tests.App
                 // On its side with the roll below zero, where a phone turns the video to 0.
                 AndroidDevice.Sensor(SensorType.MagneticField, 0, 20, -40);
                 AndroidDevice.Sensor(SensorType.Accelerometer, 9.8f, 0, 0);
-                Assert.True(AndroidDevice.WaitUntil(() => RenderingNativeWrapperSide.ForcedVideoAngle == 270), "angle " + RenderingNativeWrapperSide.ForcedVideoAngle);
+                Assert.True(AndroidDevice.WaitUntil(() => RenderingNativeWrapperSide.ForcedVideoAngle == 270));
 
                 AndroidDevice.Run(() => main.OnPlayVideoClick("https://media.example/colosseo.mp4"));
                 Assert.Equal(ScreenOrientation.Portrait, main.RequestedOrientation);
