@@ -81,19 +81,14 @@ namespace DalleVan.MasterDetailView
             if (this.Intent.GetStringExtra("description") != null)
                 descriptionToShow = this.Intent.GetStringExtra("description");
 
-            // On recreation the event is not redrawn and _contentId keeps its default of 0, so
-            // after a restore the web-page action does nothing.
-            if (savedInstanceState == null)
+            // Both title and description must be present, or the event views are left as the
+            // layout defines them. A recreated activity draws them again from the same extras.
+            if (titleToShow != null && descriptionToShow != null)
             {
-                // Both title and description must be present, or the event views are left as the
-                // layout defines them.
-                if (titleToShow != null && descriptionToShow != null)
-                {
-                    ShowEvent(titleToShow, descriptionToShow, contentId);
-                }
-                _contentId = contentId;
-                Window.DecorView.SetBackgroundColor(Color.ParseColor("#ffffff"));
+                ShowEvent(titleToShow, descriptionToShow, contentId);
             }
+            _contentId = contentId;
+            Window.DecorView.SetBackgroundColor(Color.ParseColor("#ffffff"));
         }
 
         public void ShowEvent(String title, String description, int contentId)
@@ -148,8 +143,9 @@ namespace DalleVan.MasterDetailView
 
         public async Task RestoreDefaultAppSkin()
         {
-            // _layout must already implement IContentLayout; a null or other type throws here.
-            await ((IContentLayout)_layout).ChangeSkin(new ChangeSkinParameters(_appDefaultSkin, 0));
+            // Without a content layout shown, only the toolbar is restored.
+            if (_layout != null)
+                await ((IContentLayout)_layout).ChangeSkin(new ChangeSkinParameters(_appDefaultSkin, 0));
             // The toolbar is fully re-skinned only when the skin really changes. Otherwise it is
             // only slid back into view.
             if ((_appCurrentSkin == null || _appCurrentSkin.Id != _appDefaultSkin.Id))
