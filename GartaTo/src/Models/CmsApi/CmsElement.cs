@@ -13,24 +13,22 @@ namespace GartaTo.Models.CmsApi
         private string _elementName;
 
         /// <summary>
-        /// Both Id and ElementName carry [PrimaryKey], so a row is identified by the record id
-        /// together with the element name.
+        /// The record id is the table's primary key; SQLite takes one primary key column.
         /// </summary>
         [PrimaryKey]
         [JsonProperty(PropertyName = "id")]
         public int Id
         {
             get { return _id; }
-            internal set { _id = value; }
+            set { _id = value; }
         }
 
 
-        [PrimaryKey]
         [JsonProperty(PropertyName = "elementName")]
         public string ElementName
         {
             get { return _elementName; }
-            internal set { _elementName = value; }
+            set { _elementName = value; }
         }
 
 
