@@ -19,8 +19,8 @@ namespace GartaTo.Commons.Data
 
         /// <summary>
         /// This lock is static, so every LocalStorage instance shares one connection lock. Monitor
-        /// locks are reentrant, which lets methods such as GetNearGeoContents and GetAccount call
-        /// other locked methods without deadlocking.
+        /// locks are reentrant, which lets methods such as GetNearGeoContents call other locked
+        /// methods without deadlocking.
         /// </summary>
         static object locker = new object();
 
@@ -179,8 +179,7 @@ namespace GartaTo.Commons.Data
         internal GartaTo.Models.User.Account GetAccount (string accountId)
         {
             lock (locker) {
-                var l = GetAccounts ();
-                return l.Find (a => a.Id == accountId);
+                return Connection.Table<GartaTo.Models.User.Account>().FirstOrDefault (v => v.Id == accountId);
             }
         }
         internal List<GartaTo.Models.User.Account> GetAccounts() 
